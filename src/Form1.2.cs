@@ -6,7 +6,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using System.Messaging;
 
 namespace H2OWin
 {
@@ -1017,6 +1016,131 @@ namespace H2OWin
             this.groupBox1.Controls.Add(this.label28);
             this.groupBox1.Controls.Add(this.textBox5);
             this.groupBox1.Controls.Add(this.label29);
+        }
+
+        /// <summary>
+        /// Closes the designer setup: the form's own settings, the tab workers and the timed
+        /// reading, then the layout suspended in InitializeComponent.
+        /// </summary>
+        private void InitializeComponentPart4()
+        {
+            // 
+            // the tab workers and backgroundWorker_NormGasInterval report progress
+            // 
+            foreach (BackgroundWorker worker in new BackgroundWorker[] {
+                this.backgroundWorker_General_3000, this.backgroundWorker_General_Millenium, this.backgroundWorker_General_Signature,
+                this.backgroundWorker_Specific_3000, this.backgroundWorker_Specific_Millenium, this.backgroundWorker_Specific_Signature,
+                this.backgroundWorker_NormGasInterval })
+            {
+                worker.WorkerReportsProgress = true;
+            }
+            // 
+            // backgroundWorker_General_3000, _Millenium, _Signature: one DoWork reads the General frame
+            // 
+            this.backgroundWorker_General_3000.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_General_DoWork);
+            this.backgroundWorker_General_3000.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_General_3000_ProgressChanged);
+            this.backgroundWorker_General_3000.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_3000_RunWorkerCompleted);
+            this.backgroundWorker_General_Millenium.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_General_DoWork);
+            this.backgroundWorker_General_Millenium.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_General_Millenium_ProgressChanged);
+            this.backgroundWorker_General_Millenium.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_Millenium_RunWorkerCompleted);
+            this.backgroundWorker_General_Signature.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_General_DoWork);
+            this.backgroundWorker_General_Signature.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_General_Signature_ProgressChanged);
+            this.backgroundWorker_General_Signature.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_Signature_RunWorkerCompleted);
+            // 
+            // backgroundWorker_Specific_3000, _Millenium, _Signature: the EtO frame's read, channel 0
+            // 
+            this.backgroundWorker_Specific_3000.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_EtO_DoWork);
+            this.backgroundWorker_Specific_3000.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_Specific_3000_ProgressChanged);
+            this.backgroundWorker_Specific_3000.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_3000_RunWorkerCompleted);
+            this.backgroundWorker_Specific_Millenium.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_EtO_DoWork);
+            this.backgroundWorker_Specific_Millenium.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_Specific_Millenium_ProgressChanged);
+            this.backgroundWorker_Specific_Millenium.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_Millenium_RunWorkerCompleted);
+            this.backgroundWorker_Specific_Signature.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_EtO_DoWork);
+            this.backgroundWorker_Specific_Signature.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_Specific_Signature_ProgressChanged);
+            this.backgroundWorker_Specific_Signature.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_Signature_RunWorkerCompleted);
+            // 
+            // gasUpdateInterval_timer, backgroundWorker_NormGasInterval
+            // 
+            this.gasUpdateInterval_timer.Tick += new System.EventHandler(this.gasUpdateInterval_timer_Tick);
+            this.backgroundWorker_NormGasInterval.DoWork += new System.ComponentModel.DoWorkEventHandler(this.backgroundWorker_NormGasInterval_DoWork);
+            this.backgroundWorker_NormGasInterval.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_General_ProgressChanged);
+            this.backgroundWorker_NormGasInterval.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_NormGasInterval_RunWorkerCompleted);
+            // 
+            // toolStripMenuItem1
+            // 
+            this.toolStripMenuItem1.Click += new System.EventHandler(this.logFilesToolStripMenuItem_Click);
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(672, 558);
+            this.Controls.Add(this.tabControl1);
+            this.Controls.Add(this.statusStrip);
+            this.Controls.Add(this.menuStrip);
+            this.MainMenuStrip = this.menuStrip;
+            this.Name = "Form1";
+            this.Text = "H2O Win";
+            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Shown += new System.EventHandler(this.Form1_Shown);
+            this.statusStrip.ResumeLayout(false);
+            this.statusStrip.PerformLayout();
+            this.menuStrip.ResumeLayout(false);
+            this.menuStrip.PerformLayout();
+            this.groupBox_General.ResumeLayout(false);
+            this.groupBox_General.PerformLayout();
+            this.groupBox_EtO.ResumeLayout(false);
+            this.groupBox_EtO.PerformLayout();
+            this.contextMenuStrip_EtO.ResumeLayout(false);
+            this.contextMenuStrip_EtO.PerformLayout();
+            this.groupBox_H2O.ResumeLayout(false);
+            this.groupBox_H2O.PerformLayout();
+            this.contextMenuStrip_H2O.ResumeLayout(false);
+            this.contextMenuStrip_H2O.PerformLayout();
+            this.tabControl1.ResumeLayout(false);
+            this.tabControl1.PerformLayout();
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.dirGasReading_groupBox.ResumeLayout(false);
+            this.dirGasReading_groupBox.PerformLayout();
+            this.groupBox6.ResumeLayout(false);
+            this.groupBox6.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            this._3000GasReading_groupBox.ResumeLayout(false);
+            this._3000GasReading_groupBox.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.groupBox11.ResumeLayout(false);
+            this.groupBox11.PerformLayout();
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
+            this.milleniumGasReading_groupBox.ResumeLayout(false);
+            this.milleniumGasReading_groupBox.PerformLayout();
+            this.groupBox9.ResumeLayout(false);
+            this.groupBox9.PerformLayout();
+            this.groupBox12.ResumeLayout(false);
+            this.groupBox12.PerformLayout();
+            this.tabPage4.ResumeLayout(false);
+            this.tabPage4.PerformLayout();
+            this.SignatureGasReading_groupBox.ResumeLayout(false);
+            this.SignatureGasReading_groupBox.PerformLayout();
+            this.groupBox10.ResumeLayout(false);
+            this.groupBox10.PerformLayout();
+            this.groupBox13.ResumeLayout(false);
+            this.groupBox13.PerformLayout();
+            this.flowLayoutPanel2.ResumeLayout(false);
+            this.flowLayoutPanel2.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

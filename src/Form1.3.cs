@@ -30,9 +30,9 @@ namespace H2OWin
         }
 
         /// <summary>
-        /// Returns a boxed bool telling whether the TxRx console echo is turned on.
+        /// Returns a bool telling whether the TxRx console echo is turned on.
         /// </summary>
-        public ValueType GetTxRxConsoleStatus()
+        public bool GetTxRxConsoleStatus()
         {
             if (toolStripMenuItem_TxRxVisible.Checked == true)
             {
@@ -258,10 +258,11 @@ namespace H2OWin
 
         /// <summary>
         /// Progress code 255 marks a log line. The ProgressChanged handler routes it to the TxRx
-        /// console rather than to a text box.
+        /// console rather than to a text box; the line is also appended to the log file.
         /// </summary>
         public void Log(BackgroundWorker worker, String s)
         {
+            System.IO.File.AppendAllText(logFilePath, s + Environment.NewLine);
             worker.ReportProgress(255, s);
         }
         #endregion
@@ -462,11 +463,6 @@ namespace H2OWin
         {
            Application.Exit();
         }
-
-        private void toolStripMenuItem_HideConsole_Click(object sender, EventArgs e)
-        {
-        }
-
 
         //--- launch information console ---
         private void aboutH2OWinToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1044,6 +1040,7 @@ namespace H2OWin
            contextMenuStrip_EtO.Enabled                          = true;
            contextMenuStrip_H2O.Enabled                          = true;
            functionToolStripMenuItem.Enabled                     = true;
+           enableTextBoxes_DirGasReadingFrame();
 
            toolStripStatusMessage.Text                           = "";
 
@@ -1056,16 +1053,19 @@ namespace H2OWin
         /// <summary>
         /// Reads the EtO values in a fixed series of commands. Progress code 0 posts a status
         /// message, and codes 1 to 9 carry the field texts in display order. The lsb and msb bytes
-        /// are zeroed before each call because Talk also sends them as the request's data bytes.
+        /// are reset before each call because Talk also sends them as the request's data bytes: lsb
+        /// carries the channel, 0 (EtO) unless the worker's argument names 1 (H2O).
         /// </summary>
         private void backgroundWorker_EtO_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker worker = sender as BackgroundWorker;
+            byte channel = (e.Argument is byte) ? (byte)e.Argument : (byte)0;
+            string EtO = (channel == 0) ? "EtO" : "H2O";
 
             try
             {
-                worker.ReportProgress(0, "Reading EtO Raw Reference/Analytical");
-                byte[] lsb_msb = new byte[2];
+                worker.ReportProgress(0, "Reading " + EtO + " Raw Reference/Analytical");
+                byte[] lsb_msb = new byte[2] { channel, 0 };
 
                 // This command's two reply bytes are two separate one-byte values, shown as raw
                 // reference and raw analytical. They are not one 16-bit word.
@@ -1074,8 +1074,8 @@ namespace H2OWin
                 worker.ReportProgress(1, "0x" + lsb_msb[0].ToString("X2"));
                 worker.ReportProgress(2, "0x" + lsb_msb[1].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO Balance Pot Value");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " Balance Pot Value");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 14, ref lsb_msb[0], ref lsb_msb[1]);
 
@@ -1083,36 +1083,36 @@ namespace H2OWin
                 // 0x1234.
                 worker.ReportProgress(3, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO Hot Zero Factor");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " Hot Zero Factor");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 17, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(4, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO Cool Zero Factor");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " Cool Zero Factor");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 50, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(5, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO Span Pot Value");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " Span Pot Value");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 16, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(6, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO AGC Pot Value");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " AGC Pot Value");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 15, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(7, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading EtO Reference/Analytical");
-                lsb_msb[0] = 0;
+                worker.ReportProgress(0, "Reading " + EtO + " Reference/Analytical");
+                lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 // Like command 45, this reply holds two one-byte values, shown separately as
                 // reference and analytical.
@@ -1133,6 +1133,323 @@ namespace H2OWin
             }
 
         }
+
+        /// <summary>
+        /// Reads the General frame: unit status, error code, unit temperature, firmware version and
+        /// serial number, reported with codes 1 to 5. The DIR tab and the 3000, Millenium and
+        /// Signature tabs each run it on their own worker; a failure ends DoWork and reaches
+        /// RunWorkerCompleted as e.Error.
+        /// </summary>
+        private void backgroundWorker_General_DoWork(object sender, DoWorkEventArgs e)
+        {
+            BackgroundWorker worker = sender as BackgroundWorker;
+            byte[] lsb_msb = new byte[2];
+
+            worker.ReportProgress(0, "Reading Unit Status");
+            Talk(worker, 112, ref lsb_msb[0], ref lsb_msb[1]);
+            worker.ReportProgress(1, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
+
+            worker.ReportProgress(0, "Reading Error Code");
+            lsb_msb[0] = 0;
+            lsb_msb[1] = 0;
+            Talk(worker, 113, ref lsb_msb[0], ref lsb_msb[1]);
+            worker.ReportProgress(2, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
+
+            worker.ReportProgress(0, "Reading Unit Temperature");
+            lsb_msb[0] = 0;
+            lsb_msb[1] = 0;
+            Talk(worker, 114, ref lsb_msb[0], ref lsb_msb[1]);
+            worker.ReportProgress(3, SEC_float_to_IEEE_float((short)((lsb_msb[1] << 8) | lsb_msb[0])).ToString());
+
+            worker.ReportProgress(0, "Reading Firmware Version");
+            lsb_msb[0] = 0;
+            lsb_msb[1] = 0;
+            Talk(worker, 115, ref lsb_msb[0], ref lsb_msb[1]);
+            worker.ReportProgress(4, lsb_msb[1].ToString() + "." + lsb_msb[0].ToString());
+
+            worker.ReportProgress(0, "Reading Serial Number");
+            lsb_msb[0] = 0;
+            lsb_msb[1] = 0;
+            Talk(worker, 116, ref lsb_msb[0], ref lsb_msb[1]);
+            worker.ReportProgress(5, ((lsb_msb[1] << 8) | lsb_msb[0]).ToString());
+        }
+
+        /// <summary>
+        /// Codes 1 to N fill the given boxes in order (a null box is not shown on that tab); every
+        /// other code goes to backgroundWorker_General_ProgressChanged (status, bar, log).
+        /// </summary>
+        private void ShowProgress(ProgressChangedEventArgs e, params Control[] fields)
+        {
+            if (e.ProgressPercentage >= 1 && e.ProgressPercentage <= fields.Length)
+            {
+                if (fields[e.ProgressPercentage - 1] != null)
+                {
+                    fields[e.ProgressPercentage - 1].Text = (string)(e.UserState);
+                }
+            }
+            else
+            {
+                backgroundWorker_General_ProgressChanged(this, e);
+            }
+        }
+
+        /// <summary>
+        /// Shows a worker's error, then clears the status text and the wait cursor.
+        /// </summary>
+        private void ShowCompleted(RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+            }
+            toolStripStatusMessage.Text = "";
+            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+
+        private void button_EtO_Refresh_Click(object sender, EventArgs e)
+        {
+            EtORepaint();
+        }
+
+        private void button_H2O_Refresh_Click(object sender, EventArgs e)
+        {
+            H2ORepaint();
+        }
+
+        private void backgroundWorker_H2O_DoWork(object sender, DoWorkEventArgs e)
+        {
+            backgroundWorker_EtO_DoWork(sender, new DoWorkEventArgs((byte)1));
+        }
+
+        private void backgroundWorker_EtO_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_EtO_RawReference, textBox_EtO_RawAnalytical, textBox_EtO_BalancePotValue,
+                         textBox_EtO_HotZeroFactor, textBox_EtO_CoolZeroFactor, textBox_EtO_SpanPotValue,
+                         textBox_EtO_AGCPotValue, textBox_EtO_Reference, textBox_EtO_Analytical);
+        }
+
+        private void backgroundWorker_H2O_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_H2O_RawReference, textBox_H2O_RawAnalytical, textBox_H2O_BalancePotValue,
+                         textBox_H2O_HotZeroFactor, textBox_H2O_CoolZeroFactor, textBox_H2O_SpanPotValue,
+                         textBox_H2O_AGCPotValue, textBox_H2O_Reference, textBox_H2O_Analytical);
+        }
+
+        /// <summary>
+        /// Re-enables what EtORepaint and H2ORepaint disabled.
+        /// </summary>
+        private void backgroundWorker_EtO_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowCompleted(e);
+            comboBox_ComPort.Enabled              = true;
+            button_Refresh.Enabled                = true;
+            button_EtO_Refresh.Enabled            = true;
+            button_H2O_Refresh.Enabled            = true;
+            contextMenuStrip_EtO.Enabled          = true;
+            contextMenuStrip_H2O.Enabled          = true;
+            functionToolStripMenuItem.Enabled     = true;
+        }
+
+        private void backgroundWorker_H2O_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            backgroundWorker_EtO_RunWorkerCompleted(sender, e);
+        }
+
+        /// <summary>
+        /// "OFF" stops the timed reading; "N Seconds" sets the timer ticking every N seconds.
+        /// </summary>
+        private void comboBox_dirUpdateTimeInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            string interval = ((ComboBox)sender).Text;
+            gasUpdateInterval_timer.Stop();
+            if (interval != "OFF")
+            {
+                gasUpdateInterval_timer.Interval = int.Parse(interval.Split(' ')[0]) * 1000;
+                gasUpdateInterval_timer.Start();
+            }
+        }
+
+        private void gasUpdateInterval_timer_Tick(object sender, EventArgs e)
+        {
+            if (backgroundWorker_NormGasInterval.IsBusy != true)
+            {
+                backgroundWorker_NormGasInterval.RunWorkerAsync((byte)activeChannel);
+            }
+        }
+
+        /// <summary>
+        /// Reads the normal gas value (command 118) of the channel in the argument; the result is
+        /// the SEC float's value.
+        /// </summary>
+        private void backgroundWorker_NormGasInterval_DoWork(object sender, DoWorkEventArgs e)
+        {
+            BackgroundWorker worker = sender as BackgroundWorker;
+            byte lsb = (byte)e.Argument;
+            byte msb = 0;
+            worker.ReportProgress(0, "Reading Normal Gas Value");
+            Talk(worker, 118, ref lsb, ref msb);
+            e.Result = SEC_float_to_IEEE_float((short)((msb << 8) | lsb));
+        }
+
+        /// <summary>
+        /// Shows the normal gas value in the showing tab's Normalized Gas Level box and, times the
+        /// user's Range when Range holds a number, in its Reading box.
+        /// </summary>
+        private void backgroundWorker_NormGasInterval_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowCompleted(e);
+            if (e.Error != null)
+            {
+                return;
+            }
+            MaskedTextBox[][] readingBoxes = {
+                new MaskedTextBox[] { dirUserNormalGas_maskedTextBox, dirUserRange_maskedTextBox, dirUserReading_maskedTextBox },
+                new MaskedTextBox[] { _3000UserNormalGas_maskedTextBox, _3000UserRange_maskedTextBox, _3000UserReading_maskedTextBox },
+                new MaskedTextBox[] { milleniumUserNormalGas_maskedTextBox, milleniumUserRange_maskedTextBox, milleniumUserReading_maskedTextBox },
+                new MaskedTextBox[] { signatureUserNormalGas_maskedTextBox, signatureUserRange_maskedTextBox, signatureUserReading_maskedTextBox } };
+            MaskedTextBox[] boxes = readingBoxes[getActiveTabIndex()];
+            float normalGas = (float)e.Result;
+            float range;
+            boxes[0].Text = normalGas.ToString();
+            if (float.TryParse(boxes[1].Text, out range))
+            {
+                boxes[2].Text = (normalGas * range).ToString();
+            }
+        }
+
+        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            toolStripMenuItem_TxRxVisible.Checked = !toolStripMenuItem_TxRxVisible.Checked;
+        }
+
+        #endregion
+
+        #region 3000, Millenium and Signature tabs
+
+        private void comboBox_ComPort3000_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_3000.Text;
+            serialPort.PortName = comboBox_ComPort_3000.Text;
+            _3000GeneralRepaint();
+        }
+
+        private void comboBox_ComPortMillenium_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_Millenium.Text;
+            serialPort.PortName = comboBox_ComPort_Millenium.Text;
+            MilleniumGeneralRepaint();
+        }
+
+        private void comboBox_ComPortSignature_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_Signature.Text;
+            serialPort.PortName = comboBox_ComPort_Signature.Text;
+            SignatureGeneralRepaint();
+        }
+
+        private void button_RefreshGeneral3000_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button6_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button8_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button_RefreshSpecific_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button28_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button29_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button32_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button34_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button35_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_RefreshGeneral_Millenium_Click(object sender, EventArgs e) { MilleniumGeneralRepaint(); }
+        private void button14_Click(object sender, EventArgs e) { MilleniumGeneralRepaint(); }
+        private void button_RefreshSpecific_Millenium_Click(object sender, EventArgs e) { MilleniumRepaintSpecific(); }
+        private void button_SpanPotValue_Millenium_Click(object sender, EventArgs e) { MilleniumRepaintSpecific(); }
+        private void button_RefreshGeneral_Signature_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
+        private void button22_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
+        private void button24_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
+        private void button_RefreshSpecific_Signature_Click(object sender, EventArgs e) { SignatureRepaintSpecific(); }
+
+        private void comboBox_3000UpdateTimeInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox_dirUpdateTimeInterval_SelectedIndexChanged(sender, e);
+        }
+
+        private void comboBox_milleniumUpdateTimeInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox_dirUpdateTimeInterval_SelectedIndexChanged(sender, e);
+        }
+
+        private void comboBox_SignatureUpdateTimeInterval_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            comboBox_dirUpdateTimeInterval_SelectedIndexChanged(sender, e);
+        }
+
+        private void backgroundWorker_General_3000_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_UnitStatus_3000, textBox_ErrorCode_3000, textBox_UnitTemperature_3000,
+                         textBox_FirmwareVersion_3000, textBox_SerialNumber_3000);
+        }
+
+        private void backgroundWorker_General_Millenium_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_UnitStatus_Millenium, textBox_ErrorCode_Millenium, textBox_UnitTemperature_Millenium,
+                         textBox_FirmwareVersion_Millenium, textBox_SerialNumber_Millenium);
+        }
+
+        private void backgroundWorker_General_Signature_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_UnitStatus_Signature, textBox_ErrorCode_Signature, textBox_UnitTemperature_Signature,
+                         textBox_FirmwareVersion_Signature, textBox_SerialNumber_Signature);
+        }
+
+        /// <summary>
+        /// The 3000 frame shows five of the nine values backgroundWorker_EtO_DoWork reads.
+        /// </summary>
+        private void backgroundWorker_Specific_3000_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, null, textBox_RawAnalytical_3000, textBox_BalancePotValue_3000, null, null,
+                         textBox_SpanPotValue_3000, null, textBox_Reference_3000, textBox_Analytical_3000);
+        }
+
+        private void backgroundWorker_Specific_Millenium_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_RawReference_Millenium, textBox_RawAnalytical_Millenium, textBox_BalancePotValue_Millenium,
+                         textBox_HotZeroFactor_Millenium, textBox_CoolZeroFactor_Millenium, textBox_SpanPotValue_Millenium,
+                         textBox_AGCPotValue_Millenium, textBox_Reference_Millenium, textBox_Analytical_Millenium);
+        }
+
+        private void backgroundWorker_Specific_Signature_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            ShowProgress(e, textBox_RawReference_Signature, textBox_RawAnalytical_Signature, textBox_BalancePotValue_Signature,
+                         textBox_HotZeroFactor_Signature, textBox_CoolZeroFactor_Signature, textBox_SpanPotValue_Signature,
+                         textBox_AGCPotValue_Signature, textBox_Reference_Signature, textBox_Analytical_Signature);
+        }
+
+        private void backgroundWorker_3000_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowCompleted(e);
+            enableButtons_3000Tab();
+        }
+
+        private void backgroundWorker_Millenium_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowCompleted(e);
+            enableButtons_MilleniumTab();
+        }
+
+        private void backgroundWorker_Signature_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            ShowCompleted(e);
+            enableButtons_SignatureTab();
+        }
+
+        #region Designer leftovers
+        private void groupBox_General_Enter(object sender, EventArgs e) { }
+        private void label7_Click(object sender, EventArgs e) { }
+        private void label8_Click(object sender, EventArgs e) { }
+        private void label9_Click(object sender, EventArgs e) { }
+        private void label10_Click(object sender, EventArgs e) { }
+        private void label11_Click(object sender, EventArgs e) { }
+        private void label55_Click(object sender, EventArgs e) { }
+        private void maskedTextBox3_MaskInputRejected(object sender, MaskInputRejectedEventArgs e) { }
+        #endregion
+
         #endregion
 
     }

@@ -442,7 +442,7 @@ namespace H2OWin
             // 
             this.toolStripMenuItem_HideConsole.Name = "toolStripMenuItem_HideConsole";
             this.toolStripMenuItem_HideConsole.Size = new System.Drawing.Size(183, 22);
-            this.toolStripMenuItem_HideConsole.Text = "Hide &Console";
+            this.toolStripMenuItem_HideConsole.Text = "Show &Console";
             this.toolStripMenuItem_HideConsole.Click += new System.EventHandler(this.toolStripMenuItem_HideConsole_Click);
             // 
             // toolStripMenuItem1

@@ -12,7 +12,7 @@ namespace H2OWin
         {
             // The menu caption doubles as the console state, so renaming this text changes which
             // branch runs.
-            if (toolStripMenuItem_HideConsole.Text == "Hide &Console")
+            if (toolStripMenuItem_HideConsole.Text == "Show &Console")
             {
                 if (TxRxConsoleForm is null)
                 {
@@ -29,11 +29,11 @@ namespace H2OWin
                 TxRxConsoleForm.Show();
                 // The caption now offers the opposite action, keeping the toggle in step with the
                 // console.
-                toolStripMenuItem_HideConsole.Text = "Show &Console";
+                toolStripMenuItem_HideConsole.Text = "Hide &Console";
             }
             else
             {
-                toolStripMenuItem_HideConsole.Text = "Hide &Console";
+                toolStripMenuItem_HideConsole.Text = "Show &Console";
                 // The console is closed only if one was created and is not already disposed, since
                 // closing a disposed form throws.
                 if (!(TxRxConsoleForm is null))
@@ -83,39 +83,16 @@ namespace H2OWin
             {
                 if (channel == 1)
                 {
-                    TxRxConsoleForm.instrument_label.Text = "Instrument Name      : " + radioButton_EtO.Text;
+                    TxRxConsoleForm.instrument_label.Text = "Instrument Name      : " + groupBox_EtO.Text;
                     TxRxConsoleForm.instrument_comboBox.SelectedIndex = 0;
                 }
                 else
                 {
-                    TxRxConsoleForm.instrument_label.Text = "Instrument Name      : " + radioButton_H2O.Text;
+                    TxRxConsoleForm.instrument_label.Text = "Instrument Name      : " + groupBox_H2O.Text;
                     TxRxConsoleForm.instrument_comboBox.SelectedIndex = 1;
                 }
             }
             activeChannel = channel;
-        }
-
-        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            // Disposing the form closes the main window, which ends the application.
-            Dispose();
-        }
-
-        private void aboutH2OWinToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if(aboutDialog is null)
-            {
-                aboutDialog = new uiAboutDialog();
-            }
-            // Focus alone does not show a hidden dialog, so Visible is set afterwards either way;
-            // the dialog is reused, not recreated.
-            if (aboutDialog.Visible)
-            {
-                aboutDialog.Focus();
-            } 
-
-            aboutDialog.Visible = true;
-            aboutDialog.Activate();
         }
 
         /// <summary>
@@ -208,63 +185,7 @@ namespace H2OWin
             pressureCompensationDialog.Visible = true;
         }
 
-        private void pressureCompensationToolStripMenuItem1_Click(object sender, EventArgs e)
-        {
-            if (pressureCompensationDialog is null)
-            {
-                pressureCompensationDialog = new uiPressureCompensation();
-            }
-            if (pressureCompensationDialog.Visible)
-            {
-                pressureCompensationDialog.Focus();
-            } 
-            pressureCompensationDialog.Visible = true;
-        }
 
-        private void pressureCompensationToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            if (pressureCompensationDialog is null)
-            {
-                pressureCompensationDialog = new uiPressureCompensation();
-            }
-            if (pressureCompensationDialog.Visible)
-            {
-                pressureCompensationDialog.Focus();
-            } 
-            pressureCompensationDialog.Visible = true;
-        }
-
-        /// <summary>
-        /// Calibration entries from the main and context menus share one dialog instance.
-        /// </summary>
-        private void calibrationToolStripMenuItem2_Click(object sender, EventArgs e)
-        {
-            if (calibrationDialog is null)
-            {
-                calibrationDialog = new uiCalibration();
-                
-            }
-            if (calibrationDialog.Visible)
-            {
-                calibrationDialog.Focus();
-            } 
-            calibrationDialog.Visible = true;
-        }
-
-        private void calibrationToolStripMenuItem3_Click(object sender, EventArgs e)
-        {
-            if (calibrationDialog is null)
-            {
-                calibrationDialog = new uiCalibration();
-                
-            }
-            if (calibrationDialog.Visible)
-            {
-                calibrationDialog.Focus();
-            } 
-
-            calibrationDialog.Visible = true;
-        }
 
         private void etOToolStripMenuItem3_Click(object sender, EventArgs e)
         {

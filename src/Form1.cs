@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using H2OWin.ucEtO;
-using H2OWin.ucH2O;
 
-using CalnoRexH2O;
 using System.Data.SqlTypes;
 using System.Net.Sockets;
 
@@ -20,6 +17,9 @@ namespace H2OWin
         uiPasswordDlg passwordDialog;
         int activeChannel;
         TxRxConsole TxRxConsoleForm;
+        // The traffic log: a file beside the program that Log appends every TX and RX line to.
+        readonly string logFilePath = System.IO.Path.Combine(Application.StartupPath, "H2OWin.log");
+        readonly InstrumentCOMPortMenu instrumentCOMPortToolStripMenu;
 
         public Form1()
         {
@@ -27,6 +27,26 @@ namespace H2OWin
             // rely on them existing.
             InitializeComponent();
             InitializeComponent2();
+            instrumentCOMPortToolStripMenu = new InstrumentCOMPortMenu(serialPort);
+        }
+
+        /// <summary>
+        /// The COM port each instrument channel talks on; the program has one serialPort, so every
+        /// channel gives its name.
+        /// </summary>
+        class InstrumentCOMPortMenu
+        {
+            readonly System.IO.Ports.SerialPort port;
+
+            public InstrumentCOMPortMenu(System.IO.Ports.SerialPort port)
+            {
+                this.port = port;
+            }
+
+            public string getCOMPort(int channel)
+            {
+                return port.PortName;
+            }
         }
 
         #region form loader
@@ -47,6 +67,19 @@ namespace H2OWin
                  backgroundWorker_EtO.CancelAsync();
                  backgroundWorker_EtO.Dispose();
              }
+        }
+
+        /// <summary>
+        /// Gives serialPort the first port the system lists and shows it in the status bar.
+        /// </summary>
+        private void Form1_Initialize()
+        {
+            string[] portNames = System.IO.Ports.SerialPort.GetPortNames();
+            if (portNames.Length > 0)
+            {
+                serialPort.PortName = portNames[0];
+            }
+            toolStripStatusLabel_ActiveCOMPort.Text = serialPort.PortName;
         }
         #endregion
 

@@ -16,6 +16,8 @@ namespace H2OWin
 		private System.Windows.Forms.GroupBox TxRxgroupBox1;
 		private System.Windows.Forms.Button clearTxRxConsole_button1;
 		private System.Windows.Forms.ToolTip toolTip1;
+		public System.Windows.Forms.Label instrument_label;
+		public System.Windows.Forms.ComboBox instrument_comboBox;
 		private System.ComponentModel.IContainer components;
 
 		public TxRxConsole()
@@ -68,6 +70,8 @@ namespace H2OWin
 			this.TxRxgroupBox1 = new System.Windows.Forms.GroupBox();
 			this.clearTxRxConsole_button1 = new System.Windows.Forms.Button();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+			this.instrument_label = new System.Windows.Forms.Label();
+			this.instrument_comboBox = new System.Windows.Forms.ComboBox();
 			this.TxRxgroupBox1.SuspendLayout();
 			this.SuspendLayout();
 			// 
@@ -84,7 +88,7 @@ namespace H2OWin
 			// TxRxgroupBox1
 			// 
 			this.TxRxgroupBox1.Controls.Add(this.TxRxConsole_richTextBox1);
-			this.TxRxgroupBox1.Location = new System.Drawing.Point(6, 0);
+			this.TxRxgroupBox1.Location = new System.Drawing.Point(6, 27);
 			this.TxRxgroupBox1.Name = "TxRxgroupBox1";
 			this.TxRxgroupBox1.Size = new System.Drawing.Size(312, 561);
 			this.TxRxgroupBox1.TabIndex = 1;
@@ -94,7 +98,7 @@ namespace H2OWin
 			// clearTxRxConsole_button1
 			// 
 			this.clearTxRxConsole_button1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
-			this.clearTxRxConsole_button1.Location = new System.Drawing.Point(84, 567);
+			this.clearTxRxConsole_button1.Location = new System.Drawing.Point(84, 594);
 			this.clearTxRxConsole_button1.Name = "clearTxRxConsole_button1";
 			this.clearTxRxConsole_button1.Size = new System.Drawing.Size(146, 24);
 			this.clearTxRxConsole_button1.TabIndex = 2;
@@ -102,6 +106,22 @@ namespace H2OWin
 			this.toolTip1.SetToolTip(this.clearTxRxConsole_button1, "Will Clear TxRx Cconsole from all Text");
 			this.clearTxRxConsole_button1.UseVisualStyleBackColor = true;
 			this.clearTxRxConsole_button1.Click += new System.EventHandler(this.clearTxRxConsole_button1_Click);
+			// 
+			// instrument_label
+			// 
+			this.instrument_label.Location = new System.Drawing.Point(6, 6);
+			this.instrument_label.Name = "instrument_label";
+			this.instrument_label.Size = new System.Drawing.Size(200, 18);
+			this.instrument_label.Text = "Instrument Name      : ";
+			// 
+			// instrument_comboBox
+			// 
+			this.instrument_comboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+			this.instrument_comboBox.Items.AddRange(new object[] { "EtO", "H2O" });
+			this.instrument_comboBox.Location = new System.Drawing.Point(210, 3);
+			this.instrument_comboBox.Name = "instrument_comboBox";
+			this.instrument_comboBox.Size = new System.Drawing.Size(108, 21);
+			this.instrument_comboBox.TabIndex = 3;
 			// 
 			// toolTip1
 			// 
@@ -111,10 +131,12 @@ namespace H2OWin
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(326, 596);
+			this.ClientSize = new System.Drawing.Size(326, 623);
 			this.ControlBox = false;
 			this.Controls.Add(this.clearTxRxConsole_button1);
 			this.Controls.Add(this.TxRxgroupBox1);
+			this.Controls.Add(this.instrument_label);
+			this.Controls.Add(this.instrument_comboBox);
 			this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
 			this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
 			this.Name = "TxRxConsole";

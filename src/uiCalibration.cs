@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using System.Messaging;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 
@@ -152,13 +151,13 @@ namespace H2OWin
             this.groupBox_4_20mA_Adjust.TabStop = false;
             this.groupBox_4_20mA_Adjust.Text = "4-20mA Adjust";
             this.numericUpDown_4mASpanValue.Location = new Point(133, 48);
-            this.numericUpDown_4mASpanValue.Maximum = new decimal(255, 0, 0, 0);
+            this.numericUpDown_4mASpanValue.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.numericUpDown_4mASpanValue.Name = "numericUpDown_4mASpanValue";
             this.numericUpDown_4mASpanValue.Size = new Size(120, 20);
             this.numericUpDown_4mASpanValue.TabIndex = 3;
             this.toolTip.SetToolTip(this.numericUpDown_4mASpanValue, "Tweak adjustment for  4-20mA Span  Current Output");
             this.numericUpDown_4mAZeroValue.Location = new Point(133, 19);
-            this.numericUpDown_4mAZeroValue.Maximum = new decimal(255, 0, 0, 0);
+            this.numericUpDown_4mAZeroValue.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.numericUpDown_4mAZeroValue.Name = "numericUpDown_4mAZeroValue";
             this.numericUpDown_4mAZeroValue.Size = new Size(120, 20);
             this.numericUpDown_4mAZeroValue.TabIndex = 1;
@@ -540,6 +539,113 @@ namespace H2OWin
             form_.toolStripStatusMessage.Text = "";
             form_.Cursor.ToString();
             Cursor.Current = Cursors.Default;
+        }
+        /// <summary>
+        /// Reads this channel's 4 mA zero (81) and span (85) trims, each from its byte of the pair
+        /// (EtO lsb, H2O msb), and the last calibration date (123: day, month; 124: year - 1990).
+        /// Codes 1 and 2 carry the trims, 3 the date; 0, 254 and 255 are Write's.
+        /// </summary>
+        private void backgroundWorker_Read_DoWork(object sender, DoWorkEventArgs e)
+        {
+            BackgroundWorker b = sender as BackgroundWorker;
+            Form1 form_ = (Form1)this.form;
+            try
+            {
+                int activeChannel = form_.GetActiveChannel();
+                byte[] pair = new byte[2];
+                b.ReportProgress(0, "Reading 4mA Zero Value");
+                form_.Talk(b, 81, ref pair[0], ref pair[1]);
+                b.ReportProgress(1, (int)pair[activeChannel]);
+                b.ReportProgress(0, "Reading 4mA Span Value");
+                pair[0] = 0;
+                pair[1] = 0;
+                form_.Talk(b, 85, ref pair[0], ref pair[1]);
+                b.ReportProgress(2, (int)pair[activeChannel]);
+                b.ReportProgress(0, "Reading Last Calibration Date");
+                byte day = 0;
+                byte month = 0;
+                form_.Talk(b, 123, ref day, ref month);
+                byte year = 0;
+                byte b2 = 0;
+                form_.Talk(b, 124, ref year, ref b2);
+                b.ReportProgress(3, new DateTime(year + 1990, month, day));
+            }
+            catch (Exception ex)
+            {
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                b.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+            }
+        }
+        private void backgroundWorker_Read_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            switch (e.ProgressPercentage)
+            {
+                case 1:
+                    this.numericUpDown_4mAZeroValue.Value = (int)e.UserState;
+                    break;
+                case 2:
+                    this.numericUpDown_4mASpanValue.Value = (int)e.UserState;
+                    break;
+                case 3:
+                    this.dateTimePicker_calibrationDate.Value = (DateTime)e.UserState;
+                    break;
+                default:
+                    this.backgroundWorker_Write_ProgressChanged(sender, e);
+                    break;
+            }
+        }
+        /// <summary>
+        /// Sends the calibration command with the channel in lsb, then the date the click stored
+        /// (121: day, month; 122: year - 1990). False when an exchange failed, after showing it.
+        /// </summary>
+        private bool Calibrate(BackgroundWorker b, byte command, string what)
+        {
+            Form1 form_ = (Form1)this.form;
+            try
+            {
+                b.ReportProgress(0, what);
+                byte lsb = (byte)form_.GetActiveChannel();
+                byte msb = 0;
+                form_.Talk(b, command, ref lsb, ref msb);
+                b.ReportProgress(0, "Writing Calibration Date");
+                lsb = (byte)this.s_update.day;
+                msb = (byte)this.s_update.month;
+                form_.Talk(b, 121, ref lsb, ref msb);
+                lsb = (byte)this.s_update.year;
+                msb = 0;
+                form_.Talk(b, 122, ref lsb, ref msb);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                b.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                return false;
+            }
+        }
+        private void backgroundWorker_Zero_DoWork(object sender, DoWorkEventArgs e)
+        {
+            this.Calibrate(sender as BackgroundWorker, 119, "Zero Calibration");
+        }
+        private void backgroundWorker_Zero_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.backgroundWorker_Write_ProgressChanged(sender, e);
+        }
+        /// <summary>
+        /// Span also writes the 4-20 mA trims the click stored, as Write does.
+        /// </summary>
+        private void backgroundWorker_Span_DoWork(object sender, DoWorkEventArgs e)
+        {
+            if (this.Calibrate(sender as BackgroundWorker, 120, "Span Calibration"))
+            {
+                this.backgroundWorker_Write_DoWork(sender, e);
+            }
+        }
+        private void backgroundWorker_Span_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            this.backgroundWorker_Write_ProgressChanged(sender, e);
         }
         /// <summary>
         /// When called from the finaliser only the base is disposed, because managed components may

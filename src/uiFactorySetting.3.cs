@@ -4,26 +4,6 @@ using System.Windows.Forms;
 
 namespace H2OWin {
     public partial class uiFactorySetting : Form {
-        private TextBox textBox_advCalibration_CoolZeroCH1;
-        private TextBox textBox_advCalibration_CoolZeroCH0;
-        private TextBox textBox_advCalibration_HotZeroCH1;
-        private TextBox textBox_advCalibration_HotZeroCH0;
-        private NumericUpDown numericUpDown_calibration_SpanTweakCH1;
-        private NumericUpDown numericUpDown_calibration_SpanTweakCH0;
-        private TextBox textBox_calibration_NormGasCH1;
-        private TextBox textBox_calibration_NormGasCH0;
-        private Form form;
-        private readonly UpdateFactorySetting s_update;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_ZeroCH0;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_ZeroCH1;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_SpanCH0;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_SpanCH1;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_NormGasCH0;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_NormGasCH1;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_UpdateSpanTweakCH0;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_UpdateSpanTweakCH1;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_ReadSpanTweakCH0;
-        private System.ComponentModel.BackgroundWorker backgroundWorker_calibration_ReadSpanTweakCH1;
 
         /// <summary>
         /// Reads the hot zero factor of channel 0 from the instrument as two bytes and shows them
@@ -826,5 +806,27 @@ namespace H2OWin {
                 worker.ReportProgress(percentProgress: 255, userState: "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
+
+        #region Missing workers (TODO issue 7)
+        private void backgroundWorker_advCalibration_UpdateCoolZeroCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_advCalibration_UpdateCoolZeroCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_ZeroCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_ZeroCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_SpanCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_SpanCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_NormGasCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_NormGasCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_ReadOnFrameLoad_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_startup_UpdateSerialNumber_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_UpdateZeroPotCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_UpdateZeroPotCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_UpdateSpanPotCH0_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_UpdateSpanPotCH1_DoWork(object sender, DoWorkEventArgs e) { }
+        private void backgroundWorker_calibration_ZeroCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        private void backgroundWorker_calibration_ZeroCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        private void backgroundWorker_calibration_SpanCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        private void backgroundWorker_calibration_SpanCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        private void backgroundWorker_ReadOnFrameLoad_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
+        #endregion
     }
 }

@@ -187,7 +187,7 @@ namespace H2OWin
         /// registered with it. Calling it again after the container has been disposed has no
         /// further effect, since Container.Dispose tolerates repeat calls.
         /// </summary>
-        private void DisposeComponents()
+        private void ReleaseResources()
         {
             System.ComponentModel.Container container = this.components;
             // The container stays null until the designer creates it, so a form whose
