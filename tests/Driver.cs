@@ -111,16 +111,35 @@ namespace H2OWin.Tests
         }
 
         /// <summary>
-        /// Waits for the message box an error path opens (on the UI or a worker thread), closes it
-        /// and gives its text.
+        /// Runs open, which shows a message box on this thread or a worker's, closes the box and
+        /// gives its caption (null when none showed within the timeout).
         /// </summary>
-        public static string CloseMessageBox()
+        public static string WithMessageBox(Action open, int timeoutMilliseconds = 10000)
         {
-            Form box = null;
-            Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")) != null);
-            string text = string.Join(" ", box.Controls.Cast<Control>().Select(control => control.Text)) + " " + box.Text;
-            box.BeginInvoke(new Action(box.Close));
-            return text;
+            string caption = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 50;
+            timer.Tick += (sender, e) =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm");
+                if (box != null)
+                {
+                    timer.Stop();
+                    caption = box.Text;
+                    box.BeginInvoke(new Action(box.Close));
+                }
+            };
+            timer.Start();
+            open();
+            try
+            {
+                Pump(() => caption != null, timeoutMilliseconds);
+            }
+            catch (TimeoutException)
+            {
+            }
+            timer.Dispose();
+            return caption;
         }
     }
 }
