@@ -23,8 +23,6 @@ namespace H2OWin
                 // Any open console is closed and a fresh one is created every time, so it always
                 // opens on the current channel.
                 TxRxConsoleForm = new TxRxConsole();
-                // Console combo index is taken from activeChannel directly; ActivateChannel maps
-                // channel 1 to index 0 and 2 to index 1, so these two mappings do not agree.
                 TxRxConsoleForm.instrument_comboBox.SelectedIndex = activeChannel;
                 TxRxConsoleForm.Show();
                 // The caption now offers the opposite action, keeping the toggle in step with the
@@ -45,7 +43,7 @@ namespace H2OWin
                 }
                 // Re-running the current channel refreshes the status bar COM port after the
                 // console goes away.
-                ActivateChannel(activeChannel);
+                ActivateChannel(activeChannel + 1);
             }
         }
         #endregion
@@ -55,11 +53,13 @@ namespace H2OWin
         private void etOToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             ActivateChannel(1);
+            pressureCompensationToolStripMenuItem_Click(sender, e);
         }
 
         private void h2OToolStripMenuItem2_Click(object sender, EventArgs e)
         {
             ActivateChannel(2);
+            pressureCompensationToolStripMenuItem_Click(sender, e);
         }
 
         /// <summary>
@@ -92,7 +92,7 @@ namespace H2OWin
                     TxRxConsoleForm.instrument_comboBox.SelectedIndex = 1;
                 }
             }
-            activeChannel = channel;
+            activeChannel = channel - 1;
         }
 
         /// <summary>
@@ -123,7 +123,7 @@ namespace H2OWin
                 calibrationDialog.Focus();
             } 
 
-            calibrationDialog.Visible = true;
+            calibrationDialog.ShowDialog((IWin32Window)this);
         }
 
         private void factorySettingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -137,7 +137,7 @@ namespace H2OWin
                 factorySettingDialog.Focus();
             } 
 
-            factorySettingDialog.Visible = true;
+            factorySettingDialog.ShowDialog((IWin32Window)this);
         }
 
         private void heaterConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -152,7 +152,7 @@ namespace H2OWin
                 heaterConfigurationDialog.Focus();
             }
 
-            heaterConfigurationDialog.Visible = true;
+            heaterConfigurationDialog.ShowDialog((IWin32Window)this);
         }
 
         private void opticalCompensationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace H2OWin
             {
                 opticalCompensationDialog.Focus();
             } 
-            opticalCompensationDialog.Visible = true;
+            opticalCompensationDialog.ShowDialog((IWin32Window)this);
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace H2OWin
             {
                 pressureCompensationDialog.Focus();
             }
-            pressureCompensationDialog.Visible = true;
+            pressureCompensationDialog.ShowDialog((IWin32Window)this);
         }
 
 
@@ -193,12 +193,14 @@ namespace H2OWin
             // ActivateChannel already sets this status text; the line repeats it with the same
             // value.
             this.toolStripStatusLabel_ActiveCOMPort.Text = "Active COM: " + instrumentCOMPortToolStripMenu.getCOMPort(1);
+            calibrationToolStripMenuItem_Click(sender, e);
         }
 
         private void h2OToolStripMenuItem3_Click(object sender, EventArgs e)
         {
             ActivateChannel(2);
             this.toolStripStatusLabel_ActiveCOMPort.Text = "Active COM: " + instrumentCOMPortToolStripMenu.getCOMPort(2);
+            calibrationToolStripMenuItem_Click(sender, e);
         }
         #endregion
     }
