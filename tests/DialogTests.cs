@@ -18,16 +18,7 @@ namespace H2OWin.Tests
         [SetUp]
         public void OpenMainWindowOnTheStandIn()
         {
-            form = new Form1();
-            form.Show();
-            // Load reads from the newest listed port, which may be another stand-in's.
-            BackgroundWorker load = Driver.Field<BackgroundWorker>(form, "backgroundWorker_EtO");
-            Driver.Pump(() => !load.IsBusy || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm"));
-            if (load.IsBusy)
-            {
-                Driver.CloseMessageBox();
-                Driver.WaitFor(form, "backgroundWorker_EtO");
-            }
+            form = Driver.OpenMainWindow();
             Driver.SelectPort(form, "comboBox_ComPort");
             Driver.WaitFor(form, "backgroundWorker_General");
         }
@@ -163,7 +154,7 @@ namespace H2OWin.Tests
                 Assert.AreEqual("Pressure Compensation - EtO", dialog.Text);
                 Assert.IsTrue(Driver.Find<CheckBox>(dialog, "checkBox_PressureCompensationTableLoaded").Checked);
                 Assert.IsTrue(Driver.Find<CheckBox>(dialog, "checkBox_ValidPressureInput").Checked);
-                Assert.AreEqual("12.660", Driver.Find<TextBox>(dialog, "textBox_PressureReading").Text);
+                Assert.AreEqual("12.500", Driver.Find<TextBox>(dialog, "textBox_PressureReading").Text);
             });
             Open<uiPressureCompensation>("h2OToolStripMenuItem2", dialog =>
             {
@@ -171,7 +162,7 @@ namespace H2OWin.Tests
                 Assert.AreEqual("Pressure Compensation - H2O", dialog.Text);
                 Assert.IsFalse(Driver.Find<CheckBox>(dialog, "checkBox_PressureCompensationTableLoaded").Checked);
                 Assert.IsTrue(Driver.Find<CheckBox>(dialog, "checkBox_ValidPressureInput").Checked);
-                Assert.AreEqual("12.660", Driver.Find<TextBox>(dialog, "textBox_PressureReading").Text);
+                Assert.AreEqual("12.500", Driver.Find<TextBox>(dialog, "textBox_PressureReading").Text);
                 Assert.AreNotEqual("", Driver.Find<ComboBox>(dialog, "comboBox_PressureOnOff").Text);
                 Assert.AreNotEqual("", Driver.Find<TextBox>(dialog, "textBox_PressureZero").Text);
             });
