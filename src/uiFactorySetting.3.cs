@@ -182,6 +182,45 @@ namespace H2OWin {
         }
 
         /// <summary>
+        /// Sends command with the channel in lsb and gives the reply word as its box shows it: the
+        /// normal gas (118) as its SEC float's value, as Form1's normal gas read shows it, and any
+        /// other word as "0x" + msb + lsb in hex, as the hot zero factor reads show it.
+        /// </summary>
+        private string ReadChannelWord(BackgroundWorker worker, byte command, byte channel) {
+            byte msb = 0;
+            // channel comes back as the low byte and msb as the high byte of the word.
+            ((Form1)this.form).Talk(worker, command, ref channel, ref msb);
+            if (command == 118) {
+                return Form1.SEC_float_to_IEEE_float((short)((msb << 8) | channel)).ToString();
+            }
+            return "0x" + msb.ToString("X2") + channel.ToString("X2");
+        }
+
+        /// <summary>
+        /// The one-word reads of a channel (cool zero factor, normal gas, zero pot, span pot), as
+        /// the hot zero factor reads do them: code 1 with "" clears the box, then code 1 carries
+        /// the word ReadChannelWord gives.
+        /// </summary>
+        private void ReadChannelWordToBox(BackgroundWorker worker, String what, byte command, byte channel) {
+            try {
+                worker.ReportProgress(1, "");
+                worker.ReportProgress(percentProgress: 0, userState: what);
+                worker.ReportProgress(percentProgress: 1, userState: ReadChannelWord(worker, command, channel));
+            } catch (Exception ex) {
+                String caption = "H2O Win: Error";
+                System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                worker.ReportProgress(percentProgress: 255, userState: "Exception caught:" + Environment.NewLine + ex.StackTrace);
+            }
+        }
+
+        /// <summary>
+        /// Reads the cool zero factor of channel 0 with command 50, as the hot zero reads use 0x11.
+        /// </summary>
+        private void backgroundWorker_advCalibration_UpdateCoolZeroCH0_DoWork(object sender, DoWorkEventArgs e) {
+            ReadChannelWordToBox(sender as BackgroundWorker, "Reading Cool Zero Factor CH0", 50, 0);
+        }
+
+        /// <summary>
         /// Shows the cool zero factor of channel 0; the codes match the hot zero handler.
         /// </summary>
         private void backgroundWorker_advCalibration_UpdateCoolZeroCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) {
@@ -231,6 +270,10 @@ namespace H2OWin {
             enableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.Default;
+        }
+
+        private void backgroundWorker_advCalibration_UpdateCoolZeroCH1_DoWork(object sender, DoWorkEventArgs e) {
+            ReadChannelWordToBox(sender as BackgroundWorker, "Reading Cool Zero Factor CH1", 50, 1);
         }
 
         /// <summary>
@@ -339,6 +382,78 @@ namespace H2OWin {
         }
 
         /// <summary>
+        /// The zero (119) and span (120) runs, as the Calibration dialog does them: the command
+        /// with the channel in lsb, then the date the click stored (121: lsb day, msb month; 122:
+        /// lsb year - 1990).
+        /// </summary>
+        private void Calibrate(BackgroundWorker worker, byte command, byte channel, String what) {
+            Form1 form1 = (Form1)this.form;
+            try {
+                worker.ReportProgress(percentProgress: 0, userState: what);
+                byte msb = 0;
+                form1.Talk(worker, command, ref channel, ref msb);
+                worker.ReportProgress(percentProgress: 0, userState: "Writing Calibration Date");
+                byte lsb = (byte)s_update.day;
+                msb = (byte)s_update.month;
+                form1.Talk(worker, 121, ref lsb, ref msb);
+                lsb = (byte)s_update.year;
+                msb = 0;
+                form1.Talk(worker, 122, ref lsb, ref msb);
+            } catch (Exception ex) {
+                String caption = "H2O Win: Error";
+                System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                worker.ReportProgress(percentProgress: 255, userState: "Exception caught:" + Environment.NewLine + ex.StackTrace);
+            }
+        }
+
+        /// <summary>
+        /// Codes 0 (status text), 254 (progress bar) and 255 (TX/RX console line), as the other
+        /// workers handle them. The zero and span runs report nothing else, and the frame load
+        /// passes these codes here.
+        /// </summary>
+        private void ShowProgress(ProgressChangedEventArgs e) {
+            Form1 form1 = (Form1)this.form;
+            try {
+                switch (e.ProgressPercentage) {
+                    case 0: {
+                            form1.toolStripStatusMessage.Text = (String)e.UserState;
+                            break;
+                        }
+
+                    case 254: { // Progress bar
+                            form1.toolStripProgressBar.Value = (int)e.UserState;
+                            break;
+                        }
+
+                    case 255: { // TX RX
+                            if (form1.GetTxRxConsoleStatus() != null) {
+                                TxRxConsole txRxConsole = form1.GetPointerToTxRxConsole();
+                                String sTxOrRx = (String)e.UserState;
+                                if (sTxOrRx.Contains("TX")) {
+                                    txRxConsole.WriteRTB(sTxOrRx + Environment.NewLine);
+                                } else if (sTxOrRx.Contains("RX")) {
+                                    txRxConsole.WriteRTB(sTxOrRx + Environment.NewLine + Environment.NewLine);
+                                }
+                                txRxConsole.WriteRTB_ScrollToCaret();
+                            }
+                            break;
+                        }
+                }
+            } catch (Exception ex) {
+                string caption = "H2O Win: Error";
+                System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        private void backgroundWorker_calibration_ZeroCH0_DoWork(object sender, DoWorkEventArgs e) {
+            Calibrate(sender as BackgroundWorker, 119, 0, "Zero Calibration CH0");
+        }
+
+        private void backgroundWorker_calibration_ZeroCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) {
+            ShowProgress(e);
+        }
+
+        /// <summary>
         /// Re-enables the UI after the zero run on channel 0, and shows any exception that escaped
         /// DoWork.
         /// </summary>
@@ -352,6 +467,14 @@ namespace H2OWin {
             System.Windows.Forms.Cursor.Current = Cursors.Default;
         }
 
+        private void backgroundWorker_calibration_ZeroCH1_DoWork(object sender, DoWorkEventArgs e) {
+            Calibrate(sender as BackgroundWorker, 119, 1, "Zero Calibration CH1");
+        }
+
+        private void backgroundWorker_calibration_ZeroCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) {
+            ShowProgress(e);
+        }
+
         private void backgroundWorker_calibration_ZeroCH1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             Form1 form1 = (Form1)form;
             if (e.Error != null) {
@@ -362,6 +485,14 @@ namespace H2OWin {
             System.Windows.Forms.Cursor.Current = Cursors.Default;
         }
 
+        private void backgroundWorker_calibration_SpanCH0_DoWork(object sender, DoWorkEventArgs e) {
+            Calibrate(sender as BackgroundWorker, 120, 0, "Span Calibration CH0");
+        }
+
+        private void backgroundWorker_calibration_SpanCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) {
+            ShowProgress(e);
+        }
+
         private void backgroundWorker_calibration_SpanCH0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
             Form1 form1 = (Form1)form;
             if (e.Error != null) {
@@ -370,6 +501,14 @@ namespace H2OWin {
             enableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.Default;
+        }
+
+        private void backgroundWorker_calibration_SpanCH1_DoWork(object sender, DoWorkEventArgs e) {
+            Calibrate(sender as BackgroundWorker, 120, 1, "Span Calibration CH1");
+        }
+
+        private void backgroundWorker_calibration_SpanCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) {
+            ShowProgress(e);
         }
 
         private void backgroundWorker_calibration_SpanCH1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
@@ -399,6 +538,13 @@ namespace H2OWin {
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_calibration_NormGasCH1.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Reads the normal gas value of channel 0 (118, lsb = channel).
+        /// </summary>
+        private void backgroundWorker_calibration_NormGasCH0_DoWork(object sender, DoWorkEventArgs e) {
+            ReadChannelWordToBox(sender as BackgroundWorker, "Reading Normal Gas CH0", 118, 0);
         }
 
         /// <summary>
@@ -451,6 +597,10 @@ namespace H2OWin {
             enableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.Default;
+        }
+
+        private void backgroundWorker_calibration_NormGasCH1_DoWork(object sender, DoWorkEventArgs e) {
+            ReadChannelWordToBox(sender as BackgroundWorker, "Reading Normal Gas CH1", 118, 1);
         }
 
         /// <summary>
@@ -806,27 +956,5 @@ namespace H2OWin {
                 worker.ReportProgress(percentProgress: 255, userState: "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
-
-        #region Missing workers (TODO issue 7)
-        private void backgroundWorker_advCalibration_UpdateCoolZeroCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_advCalibration_UpdateCoolZeroCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_ZeroCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_ZeroCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_SpanCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_SpanCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_NormGasCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_NormGasCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_ReadOnFrameLoad_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_startup_UpdateSerialNumber_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_UpdateZeroPotCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_UpdateZeroPotCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_UpdateSpanPotCH0_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_UpdateSpanPotCH1_DoWork(object sender, DoWorkEventArgs e) { }
-        private void backgroundWorker_calibration_ZeroCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        private void backgroundWorker_calibration_ZeroCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        private void backgroundWorker_calibration_SpanCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        private void backgroundWorker_calibration_SpanCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        private void backgroundWorker_ReadOnFrameLoad_ProgressChanged(object sender, ProgressChangedEventArgs e) { }
-        #endregion
     }
 }

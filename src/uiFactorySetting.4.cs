@@ -149,6 +149,148 @@ namespace H2OWin
         }
 
         /// <summary>
+        /// Reads every field ReadOnFrameLoad cleared, each in the form its group's own read shows
+        /// it. Codes: 1 compensation factor (int), 2 calibration date (DateTime), 3 and 4 span
+        /// tweak CH0 and CH1 (sbyte), 10 and up the text of the boxes listed in ProgressChanged.
+        /// The first failed exchange ends the read, shown and logged as in the other workers.
+        /// </summary>
+        private void backgroundWorker_ReadOnFrameLoad_DoWork(object sender,
+                                                             DoWorkEventArgs e)
+        {
+            BackgroundWorker worker = sender as BackgroundWorker;
+            Form1 myForm = (Form1)form;
+            try
+            {
+                worker.ReportProgress(0, "Reading Factory Settings");
+                Byte temp1 = 0;
+                Byte temp2 = 0;
+                myForm.Talk(worker, 83, ref temp1, ref temp2);
+                worker.ReportProgress(1, (temp2 << 8) | temp1);
+
+                // Hot zero factor (17), cool zero factor (50), zero pot (14), span pot (16) and
+                // normal gas (118), CH0 then CH1 of each: codes 10 to 19.
+                byte[] commands = { 17, 50, 14, 16, 118 };
+                for (int i = 0; i < 10; i++)
+                {
+                    worker.ReportProgress(10 + i, ReadChannelWord(worker, commands[i / 2], (byte)(i % 2)));
+                }
+
+                for (byte channel = 0; channel < 2; channel++)
+                {
+                    temp1 = channel;
+                    temp2 = 0;
+                    myForm.Talk(worker, 104, ref temp1, ref temp2);
+                    worker.ReportProgress(3 + channel, (sbyte)temp2);
+                    PollChecksum(worker, channel, 20 + channel);
+                }
+
+                temp1 = 0;
+                temp2 = 0;
+                myForm.Talk(worker, 116, ref temp1, ref temp2);
+                worker.ReportProgress(22, ((temp2 << 8) | temp1).ToString());
+                temp1 = 0;
+                temp2 = 0;
+                myForm.Talk(worker, 21, ref temp1, ref temp2);
+                worker.ReportProgress(23, Convert.ToString((temp2 << 8) | temp1, 2));
+
+                Byte day = 0;
+                Byte month = 0;
+                myForm.Talk(worker, 123, ref day, ref month);
+                Byte year = 0;
+                temp2 = 0;
+                myForm.Talk(worker, 124, ref year, ref temp2);
+                worker.ReportProgress(2, new DateTime(year + 1990, month, day));
+            }
+            catch (Exception exc)
+            {
+                string caption = "H2O Win: Error";
+                MessageBox.Show(exc.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + exc.StackTrace);
+            }
+        }
+
+        /// <summary>
+        /// Polls command 48 for a table as ReadCRC0 and ReadCRC1 do, at most 20 requests, and
+        /// reports each outcome under code: "Calculating...", the checksum, or "Timed Out".
+        /// </summary>
+        private void PollChecksum(BackgroundWorker worker, byte table, int code)
+        {
+            Form1 myForm = (Form1)form;
+            for (int count = 0; count < 20; count++)
+            {
+                byte tableNum = table;
+                Byte crc = 0;
+                myForm.Talk(worker, 48, ref tableNum, ref crc);
+                if (crc == 0)
+                {
+                    worker.ReportProgress(code, "Calculating...");
+                }
+                else if (crc == 1)
+                {
+                    worker.ReportProgress(code, "0x" + tableNum.ToString("x2"));
+                    return;
+                }
+            }
+            worker.ReportProgress(code, "Timed Out");
+        }
+
+        private void backgroundWorker_ReadOnFrameLoad_ProgressChanged(object sender,
+                                                                      ProgressChangedEventArgs e)
+        {
+            // Codes 10 and up carry the text of these boxes, in this order.
+            TextBox[] boxes = { textBox_advCalibration_HotZeroCH0, textBox_advCalibration_HotZeroCH1,
+                                textBox_advCalibration_CoolZeroCH0, textBox_advCalibration_CoolZeroCH1,
+                                textBox_calibration_ZeroCH0, textBox_calibration_ZeroCH1,
+                                textBox_calibration_SpanCH0, textBox_calibration_SpanCH1,
+                                textBox_calibration_NormGasCH0, textBox_calibration_NormGasCH1,
+                                textBox_startup_CH0Checksum, textBox_startup_CH1Checksum,
+                                textBox_startup_SerialNumber, textBox_startup_Configuration };
+            try
+            {
+                switch (e.ProgressPercentage)
+                {
+                    case 0:
+                    case 254:
+                    case 255:
+                        {
+                            ShowProgress(e);
+                            break;
+                        }
+                    case 1:
+                        {
+                            numericUpDown_advComp_CompFactor.Value = (int)e.UserState;
+                            break;
+                        }
+                    case 2:
+                        {
+                            dateTimePicker_calibrationDate.Value = (DateTime)e.UserState;
+                            break;
+                        }
+                    case 3:
+                        {
+                            numericUpDown_calibration_SpanTweakCH0.Value = (sbyte)e.UserState;
+                            break;
+                        }
+                    case 4:
+                        {
+                            numericUpDown_calibration_SpanTweakCH1.Value = (sbyte)e.UserState;
+                            break;
+                        }
+                    default:
+                        {
+                            boxes[e.ProgressPercentage - 10].Text = (string)e.UserState;
+                            break;
+                        }
+                }
+            }
+            catch (Exception err)
+            {
+                string caption = "H2O Win: Error";
+                MessageBox.Show(err.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+        }
+
+        /// <summary>
         /// Clears the status text and re-enables the buttons that ReadOnFrameLoad disabled.
         /// </summary>
         private void backgroundWorker_ReadOnFrameLoad_RunWorkerCompleted(object sender,
@@ -194,7 +336,7 @@ namespace H2OWin
             myForm.toolStripStatusMessage.Text = "";
             Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
-            backgroundWorker_advComp_Zero.RunWorkerAsync();
+            backgroundWorker_startup_ClearConfigByte.RunWorkerAsync();
         }
 
         /// <summary>
@@ -415,6 +557,38 @@ namespace H2OWin
             Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_UpdateSerialNumber.RunWorkerAsync();
+        }
+
+        /// <summary>
+        /// Writes the serial number in the box (117: lsb, msb), then reads it back (116) into the
+        /// box under code 1. Text that is not a 16-bit number throws in Convert.ToUInt16 and is
+        /// shown and logged like a failed exchange, before anything is sent.
+        /// </summary>
+        private void backgroundWorker_startup_UpdateSerialNumber_DoWork(object sender,
+                                                                       DoWorkEventArgs e)
+        {
+            BackgroundWorker worker = sender as BackgroundWorker;
+            Form1 myForm = (Form1)form;
+            try
+            {
+                worker.ReportProgress(0, "Writing Serial Number");
+                UInt16 serialNumber = Convert.ToUInt16(s_update.textBox_startup_SerialNumber_Text);
+                Byte temp1 = (Byte)serialNumber;
+                Byte temp2 = (Byte)(serialNumber >> 8);
+                myForm.Talk(worker, 117, ref temp1, ref temp2);
+
+                worker.ReportProgress(0, "Reading Serial Number");
+                temp1 = 0;
+                temp2 = 0;
+                myForm.Talk(worker, 116, ref temp1, ref temp2);
+                worker.ReportProgress(1, ((temp2 << 8) | temp1).ToString());
+            }
+            catch (Exception exc)
+            {
+                string caption = "H2O Win: Error";
+                MessageBox.Show(exc.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + exc.StackTrace);
+            }
         }
 
         private void backgroundWorker_startup_UpdateSerialNumber_ProgressChanged(object sender,

@@ -119,7 +119,7 @@ namespace H2OWin
         
         /// <summary>
         /// Reads the first run of decimal digits in s and returns it as a byte, skipping any
-        /// leading non-digit characters. For example, "CH1 = 37 mV" gives 37, and "a12b34" gives 12
+        /// leading non-digit characters. For example, "CH1 = 37 mV" gives 1, not 37, and "a12b34" gives 12
         /// because parsing ends at the 'b'. An empty string or a string with no digits gives 0. A
         /// minus sign is skipped like any other non-digit, so "-5" gives 5.
         /// </summary>
@@ -239,6 +239,15 @@ namespace H2OWin
         }
         
         /// <summary>
+        /// Reads the zero pot of channel 0: the balance pot (14), lsb = channel, shown as "0x" + msb
+        /// + lsb.
+        /// </summary>
+        private void backgroundWorker_calibration_UpdateZeroPotCH0_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            this.ReadChannelWordToBox(sender as System.ComponentModel.BackgroundWorker, "Reading Zero Pot CH0", 14, 0);
+        }
+        
+        /// <summary>
         /// Handles the same 0, 254 and 255 codes as the other workers. It also handles code 1,
         /// which carries the new CH0 zero pot value as text for its text box.
         /// </summary>
@@ -331,6 +340,11 @@ namespace H2OWin
             // set the cursor to normal when done
             System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+        
+        private void backgroundWorker_calibration_UpdateZeroPotCH1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            this.ReadChannelWordToBox(sender as System.ComponentModel.BackgroundWorker, "Reading Zero Pot CH1", 14, 1);
         }
         
         /// <summary>
@@ -428,6 +442,14 @@ namespace H2OWin
         }
         
         /// <summary>
+        /// Reads the span pot of channel 0 (16), lsb = channel, shown as "0x" + msb + lsb.
+        /// </summary>
+        private void backgroundWorker_calibration_UpdateSpanPotCH0_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            this.ReadChannelWordToBox(sender as System.ComponentModel.BackgroundWorker, "Reading Span Pot CH0", 16, 0);
+        }
+        
+        /// <summary>
         /// Code 1 here updates the CH0 span text box. All other codes behave as in the zero
         /// handlers.
         /// </summary>
@@ -519,6 +541,11 @@ namespace H2OWin
             // set the cursor to normal when done
             System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
+        }
+        
+        private void backgroundWorker_calibration_UpdateSpanPotCH1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            this.ReadChannelWordToBox(sender as System.ComponentModel.BackgroundWorker, "Reading Span Pot CH1", 16, 1);
         }
         
         /// <summary>
