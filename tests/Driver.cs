@@ -141,5 +141,17 @@ namespace H2OWin.Tests
             timer.Dispose();
             return caption;
         }
+
+        /// <summary>
+        /// Waits for the message box an error path opens, closes it and gives its caption.
+        /// </summary>
+        public static string CloseMessageBox()
+        {
+            Form box = null;
+            Pump(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(form => form.GetType().Name == "MessageBoxForm")) != null);
+            string caption = box.Text;
+            box.BeginInvoke(new Action(box.Close));
+            return caption;
+        }
     }
 }

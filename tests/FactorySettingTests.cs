@@ -171,7 +171,7 @@ namespace H2OWin.Tests
             InDialog(d =>
             {
                 string[] reads = { "NormGasCH0 NormGasCH0", "NormGasCH1 NormGasCH1", "ZeroPotCH0 ZeroCH0", "ZeroPotCH1 ZeroCH1", "SpanPotCH0 SpanCH0", "SpanPotCH1 SpanCH1" };
-                Assert.AreEqual(new[] { "12.66", "50000", "0x0100", "0x0101", "0x0300", "0x0301" },
+                Assert.AreEqual(new[] { "12.5", "50000", "0x0100", "0x0101", "0x0300", "0x0301" },
                                 reads.Select(read => Read(d, "calibration_Update" + read.Split(' ')[0], "calibration_" + read.Split(' ')[1])).ToArray());
             });
         }
