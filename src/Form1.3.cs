@@ -170,8 +170,8 @@ namespace H2OWin
         /// <summary>
         /// Sends a 5-byte frame: start byte 0xAA, command, LSB, MSB, then a checksum. It reads 4
         /// bytes of reply and returns reply bytes 1 and 2 through lsb and msb. The port is opened
-        /// and closed on every call, so it must be closed when this method is entered, and two
-        /// workers must not call it at the same time.
+        /// and closed on every call, so a worker that calls it while another worker's exchange
+        /// runs waits for that exchange to end.
         /// </summary>
         public void Talk(BackgroundWorker worker, byte commandByte, ref byte lsb, ref byte msb)
         {
@@ -189,6 +189,7 @@ namespace H2OWin
             /* BYTE 4: THIS IS THE CSUM BYTE */
             txrx_buffer[4] = (byte)(txrx_buffer[0] + txrx_buffer[1] +
                                     txrx_buffer[2] + txrx_buffer[3]);
+            lock (serialPort)
             try
             {
                 // FOR THE EMS SYSTEM'S CPU TO WRITE THROUGH SERIAL PORT
@@ -319,8 +320,8 @@ namespace H2OWin
 
         /// <summary>
         /// The 3000, Millenium and Signature tabs each use their own worker. They all still go
-        /// through the single serialPort that Talk opens, so two of them running together would
-        /// collide on Open.
+        /// through the single serialPort that Talk opens, so two of them running together take
+        /// turns, a frame at a time.
         /// </summary>
         private void _3000GeneralRepaint()
         {

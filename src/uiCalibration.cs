@@ -78,6 +78,7 @@ namespace H2OWin
             {
                 container.Dispose();
             }
+            this.passwordDialog.Dispose();
         }
         private void InitializeComponent()
         {
@@ -257,7 +258,7 @@ namespace H2OWin
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
             // The fields are zeroed first. If the read fails, 0 is shown, which is inside the
-            // 0–255 range.
+            // 0–255 range, and only Read and Close are enabled again.
             this.clearCalibrationFrame();
             form_.toolStripStatusMessage.Text = "";
             form_.Cursor.ToString();
@@ -299,11 +300,12 @@ namespace H2OWin
                 return;
             }
             Form1 form_ = (Form1)this.form;
-            this.s_update.day = DateTime.Now.Day;
-            this.s_update.month = DateTime.Now.Month;
+            DateTime now = DateTime.Now;
+            this.s_update.day = now.Day;
+            this.s_update.month = now.Month;
             // The device stores the year as an offset from 1990, so 2024 is sent as 34. Day and
             // month are sent as they are.
-            this.s_update.year = DateTime.Now.Year - 1990;
+            this.s_update.year = now.Year - 1990;
             this.button_Zero.Enabled = false;
             this.button_Span.Enabled = false;
             this.button_Read.Enabled = false;
@@ -329,11 +331,12 @@ namespace H2OWin
             this.s_update.numericUpDown_4mAZeroValue_Value = (int)num;
             num = this.numericUpDown_4mASpanValue.Value;
             this.s_update.numericUpDown_4mASpanValue_Value = (int)num;
-            this.s_update.day = DateTime.Now.Day;
-            this.s_update.month = DateTime.Now.Month;
+            DateTime now = DateTime.Now;
+            this.s_update.day = now.Day;
+            this.s_update.month = now.Month;
             // The year is kept as an offset from 1990, the same as in the zero calibration, so
             // 2024 is sent as 34.
-            this.s_update.year = DateTime.Now.Year - 1990;
+            this.s_update.year = now.Year - 1990;
             this.button_Zero.Enabled = false;
             this.button_Span.Enabled = false;
             this.button_Read.Enabled = false;
@@ -369,16 +372,17 @@ namespace H2OWin
         private void backgroundWorker_Read_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             Form1 form_ = (Form1)this.form;
-            // Errors that escape DoWork arrive here. The buttons are re-enabled either way, so a
-            // failed exchange does not lock the dialog.
+            // Errors that escape DoWork arrive here. Read and Close are re-enabled either way, so
+            // a failed exchange does not lock the dialog; the others only after a read that did
+            // not fail, so the cleared trims are never written.
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
             }
-            this.button_Zero.Enabled = true;
-            this.button_Span.Enabled = true;
+            this.button_Zero.Enabled = !e.Cancelled;
+            this.button_Span.Enabled = !e.Cancelled;
             this.button_Read.Enabled = true;
-            this.button_Update.Enabled = true;
+            this.button_Update.Enabled = !e.Cancelled;
             this.button_Close.Enabled = true;
             form_.toolStripStatusMessage.Text = "";
             form_.Cursor.ToString();
@@ -575,6 +579,7 @@ namespace H2OWin
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 b.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                e.Cancel = true;
             }
         }
         private void backgroundWorker_Read_ProgressChanged(object sender, ProgressChangedEventArgs e)

@@ -336,9 +336,7 @@ namespace H2OWin {
             Form1 form1 = (Form1)this.form;
             DateTime now = DateTime.Now;
             // The year is stored as an offset from 1990; for example, 2024 is stored as 34.
-            // DateTime.Now is read again for each field, so a run that crosses midnight can mix
-            // two dates.
-            s_update.day = now.Day; now = DateTime.Now; s_update.month = now.Month; now = DateTime.Now; s_update.year = now.Year - 1990;
+            s_update.day = now.Day; s_update.month = now.Month; s_update.year = now.Year - 1990;
 
             // Buttons are disabled before RunWorkerAsync because calling it on a worker that is
             // still busy throws InvalidOperationException. enableAllButtons runs in
@@ -353,7 +351,7 @@ namespace H2OWin {
             Form1 form1 = (Form1)this.form;
             DateTime now = DateTime.Now;
             // Same date stamp as for channel 0; the year is stored as an offset from 1990.
-            s_update.day = now.Day; now = DateTime.Now; s_update.month = now.Month; now = DateTime.Now; s_update.year = now.Year - 1990;
+            s_update.day = now.Day; s_update.month = now.Month; s_update.year = now.Year - 1990;
             disableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
@@ -364,7 +362,7 @@ namespace H2OWin {
             Form1 form1 = (Form1)this.form;
             DateTime now = DateTime.Now;
             // The span run uses the same date stamp.
-            s_update.day = now.Day; now = DateTime.Now; s_update.month = now.Month; now = DateTime.Now; s_update.year = now.Year - 1990;
+            s_update.day = now.Day; s_update.month = now.Month; s_update.year = now.Year - 1990;
             disableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
@@ -374,7 +372,7 @@ namespace H2OWin {
         private void button_calibration_SpanCH1_Click(object sender, EventArgs e) {
             Form1 form1 = (Form1)this.form;
             DateTime now = DateTime.Now;
-            s_update.day = now.Day; now = DateTime.Now; s_update.month = now.Month; now = DateTime.Now; s_update.year = now.Year - 1990;
+            s_update.day = now.Day; s_update.month = now.Month; s_update.year = now.Year - 1990;
             disableAllButtons();
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;

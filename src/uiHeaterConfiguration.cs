@@ -329,7 +329,6 @@ namespace H2OWin
             // The owner must be a Form1. Every handler casts this.form to Form1, so the dialog has
             // to be shown with a Form1 owner or the cast throws.
             this.form = this.Owner;
-            this.Repaint();        
         }
 
 
@@ -584,7 +583,7 @@ namespace H2OWin
         }
 
         /// <summary>
-        /// Shown fires after Load has already started the read.
+        /// The read starts here, after the frame is cleared, so what it reports is not cleared again.
         /// </summary>
         private void uiHeaterConfiguration_Shown(object sender, EventArgs e)
         {
@@ -592,6 +591,7 @@ namespace H2OWin
             // Reset the heater configuration - because if you open this dialogue at short time intervals you may see stale values.
             //
             this.clearHeaterConfigurationFrame();
+            this.Repaint();
         }
 
         #region Dispose

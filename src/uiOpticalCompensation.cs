@@ -407,9 +407,10 @@ namespace H2OWin
                 caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Exceptions are caught inside DoWork, so RunWorkerCompleted sees no Error for
-                // them; the message box is raised from the worker thread and the stack trace goes
-                // to the console through code 255.
+                // them, only Cancelled; the message box is raised from the worker thread and the
+                // stack trace goes to the console through code 255.
                 worker.ReportProgress(byte.MaxValue, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                e.Cancel = true;
             }
         }
 
@@ -487,9 +488,10 @@ namespace H2OWin
                 MessageBox.Show(e.Error.Message);
             }
 
-            // Only Update and Close are re-enabled; Zero and Span are never re-enabled in this
+            // Only Update and Close are re-enabled, Update only after a read that did not fail,
+            // so the cleared factor is never written; Zero and Span are never re-enabled in this
             // form and also start hidden.
-            button_Update.Enabled = true;
+            button_Update.Enabled = !e.Cancelled;
             button_Close.Enabled = true;
 
             parent.toolStripStatusMessage.Text = "";

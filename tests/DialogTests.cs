@@ -241,6 +241,37 @@ namespace H2OWin.Tests
             });
         }
 
+        [TestCase("opticalCompensationToolStripMenuItem", "button_Update")]
+        [TestCase("etOToolStripMenuItem3", "button_Update")]
+        public void AFailedReadOnOpen_LeavesTheClearedValuesUnwritable(string menuItem, string button)
+        {
+            System.IO.Ports.SerialPort port = Driver.Field<System.IO.Ports.SerialPort>(form, "serialPort");
+            Action open = () => Driver.Field<ToolStripMenuItem>(form, menuItem).PerformClick();
+            Action<Form> use = dialog =>
+            {
+                Assert.AreEqual("H2O Win: Error", Driver.CloseMessageBox());
+                Driver.WaitFor(dialog, "backgroundWorker_Read");
+                Assert.IsFalse(Driver.Find<Button>(dialog, button).Enabled, "a write of the cleared values");
+                Assert.IsTrue(Driver.Find<Button>(dialog, "button_Close").Enabled);
+            };
+            port.PortName = "/dev/ttyUSB9";
+            try
+            {
+                if (menuItem == "opticalCompensationToolStripMenuItem")
+                {
+                    Driver.WithDialog<uiOpticalCompensation>(open, use);
+                }
+                else
+                {
+                    Driver.WithDialog<uiCalibration>(open, use);
+                }
+            }
+            finally
+            {
+                port.PortName = Driver.Port;
+            }
+        }
+
         [Test]
         public void FunctionMenuDialogs_CloseWithTheirCloseButtonAndOpenAgain()
         {

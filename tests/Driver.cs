@@ -62,6 +62,17 @@ namespace H2OWin.Tests
             Pump(() => !backgroundWorker.IsBusy);
         }
 
+        /// <summary>
+        /// Starts a small fake instrument on a pseudo-terminal that answers each frame b with the
+        /// 4 bytes of the Python expression reply; the process's first output line is its port.
+        /// </summary>
+        public static System.Diagnostics.Process StartFake(string reply)
+        {
+            string fake = "import os,tty,time\nm,s=os.openpty();tty.setraw(s);print(os.ttyname(s),flush=True)\nb=b''\n"
+                + "while True:\n b+=os.read(m,64)\n while len(b)>=5:\n  os.write(m," + reply + ");b=b[5:]\n";
+            return System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("python3", "-c \"" + fake + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+        }
+
         /// <summary>Selects the stand-in's port in a Com Port list, which starts the tab's General read.</summary>
         public static void SelectPort(Form1 form, string comboBoxName)
         {

@@ -293,9 +293,7 @@ namespace H2OWin.Tests
         [Test]
         public void ChecksumPoll_TimedOutAfter20Calculating()
         {
-            const string fake = "import os,tty\nm,s=os.openpty();tty.setraw(s);print(os.ttyname(s),flush=True)\nb=b''\n"
-                + "while True:\n b+=os.read(m,64)\n while len(b)>=5:\n  os.write(m,bytes([b[1],0,0,b[1]]));b=b[5:]\n";
-            Process process = Process.Start(new ProcessStartInfo("python3", "-c \"" + fake + "\"") { UseShellExecute = false, RedirectStandardOutput = true });
+            Process process = Driver.StartFake("bytes([b[1],0,0,b[1]])");
             SerialPort port = Driver.Field<SerialPort>(form, "serialPort");
             try
             {

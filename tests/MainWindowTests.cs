@@ -157,6 +157,12 @@ namespace H2OWin.Tests
             Assert.That(text.Text, Is.Empty);
             console.PerformClick();
             Assert.That(window.IsDisposed && console.Text == "Show &Console", Is.True);
+            // After Function > Pressure Compensation > H2O, the console opens on the H2O channel.
+            Driver.WithDialog<uiPressureCompensation>(() => Driver.Field<ToolStripMenuItem>(form, "h2OToolStripMenuItem2").PerformClick(),
+                                                      dialog => Driver.WaitFor(dialog, "backgroundWorker_Read"));
+            console.PerformClick();
+            Assert.That(form.GetPointerToTxRxConsole().instrument_comboBox.SelectedIndex, Is.EqualTo(1));
+            console.PerformClick();
         }
 
         [Test]

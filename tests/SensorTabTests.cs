@@ -90,6 +90,37 @@ namespace H2OWin.Tests
             Assert.That(Box("textBox_SpanPotValue_Millenium"), Is.EqualTo("0x0300"));
         }
 
+        /// <summary>On a line that answers in 20 ms, a read started on another tab meets the first one mid-read.</summary>
+        [Test]
+        public void ReadsStartedOnTwoTabsTogetherBothComplete()
+        {
+            Driver.SelectPort(form, "comboBox_ComPort");
+            Driver.WaitFor(form, "backgroundWorker_General");
+            ChoosePort("3000");
+            System.Diagnostics.Process process = Driver.StartFake("(time.sleep(0.02),bytes([b[1],b[2],b[3],b[1]+b[2]+b[3]&255]))[1]");
+            System.IO.Ports.SerialPort port = Driver.Field<System.IO.Ports.SerialPort>(form, "serialPort");
+            try
+            {
+                port.PortName = process.StandardOutput.ReadLine();
+                string error = Driver.WithMessageBox(() =>
+                {
+                    Driver.Find<TabControl>(form, "tabControl1").SelectedIndex = 0;
+                    Driver.Find<Button>(form, "button_Refresh").PerformClick();
+                    Driver.Find<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                    Driver.Find<Button>(form, "button_RefreshSpecific_3000").PerformClick();
+                    Driver.WaitFor(form, "backgroundWorker_General");
+                    Driver.WaitFor(form, "backgroundWorker_Specific_3000");
+                }, 500);
+                Assert.That(error, Is.Null);
+                Assert.That(Box("textBox_UnitTemperature") + " " + Box("textBox_SpanPotValue_3000"), Is.EqualTo("0 0x0000"));
+            }
+            finally
+            {
+                port.PortName = Driver.Port;
+                process.Kill();
+            }
+        }
+
         [Test]
         public void TimedReadingGoesToTheTabThatIsShowing()
         {
