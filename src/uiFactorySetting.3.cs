@@ -404,51 +404,13 @@ namespace H2OWin {
             }
         }
 
-        /// <summary>
-        /// Codes 0 (status text), 254 (progress bar) and 255 (TX/RX console line), as the other
-        /// workers handle them. The zero and span runs report nothing else, and the frame load
-        /// passes these codes here.
-        /// </summary>
-        private void ShowProgress(ProgressChangedEventArgs e) {
-            Form1 form1 = (Form1)this.form;
-            try {
-                switch (e.ProgressPercentage) {
-                    case 0: {
-                            form1.toolStripStatusMessage.Text = (String)e.UserState;
-                            break;
-                        }
-
-                    case 254: { // Progress bar
-                            form1.toolStripProgressBar.Value = (int)e.UserState;
-                            break;
-                        }
-
-                    case 255: { // TX RX
-                            if (form1.GetTxRxConsoleStatus() != null) {
-                                TxRxConsole txRxConsole = form1.GetPointerToTxRxConsole();
-                                String sTxOrRx = (String)e.UserState;
-                                if (sTxOrRx.Contains("TX")) {
-                                    txRxConsole.WriteRTB(sTxOrRx + Environment.NewLine);
-                                } else if (sTxOrRx.Contains("RX")) {
-                                    txRxConsole.WriteRTB(sTxOrRx + Environment.NewLine + Environment.NewLine);
-                                }
-                                txRxConsole.WriteRTB_ScrollToCaret();
-                            }
-                            break;
-                        }
-                }
-            } catch (Exception ex) {
-                string caption = "H2O Win: Error";
-                System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-            }
-        }
-
         private void backgroundWorker_calibration_ZeroCH0_DoWork(object sender, DoWorkEventArgs e) {
             Calibrate(sender as BackgroundWorker, 119, 0, "Zero Calibration CH0");
         }
 
         private void backgroundWorker_calibration_ZeroCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) {
-            ShowProgress(e);
+            // The runs report only codes 0, 254 and 255, which this handler shows.
+            backgroundWorker_calibration_UpdateSpanTweakCH0_ProgressChanged(sender, e);
         }
 
         /// <summary>
@@ -470,7 +432,7 @@ namespace H2OWin {
         }
 
         private void backgroundWorker_calibration_ZeroCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) {
-            ShowProgress(e);
+            backgroundWorker_calibration_UpdateSpanTweakCH0_ProgressChanged(sender, e);
         }
 
         private void backgroundWorker_calibration_ZeroCH1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
@@ -488,7 +450,7 @@ namespace H2OWin {
         }
 
         private void backgroundWorker_calibration_SpanCH0_ProgressChanged(object sender, ProgressChangedEventArgs e) {
-            ShowProgress(e);
+            backgroundWorker_calibration_UpdateSpanTweakCH0_ProgressChanged(sender, e);
         }
 
         private void backgroundWorker_calibration_SpanCH0_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {
@@ -506,7 +468,7 @@ namespace H2OWin {
         }
 
         private void backgroundWorker_calibration_SpanCH1_ProgressChanged(object sender, ProgressChangedEventArgs e) {
-            ShowProgress(e);
+            backgroundWorker_calibration_UpdateSpanTweakCH0_ProgressChanged(sender, e);
         }
 
         private void backgroundWorker_calibration_SpanCH1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e) {

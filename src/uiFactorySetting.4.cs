@@ -253,7 +253,7 @@ namespace H2OWin
                     case 254:
                     case 255:
                         {
-                            ShowProgress(e);
+                            backgroundWorker_calibration_UpdateSpanTweakCH0_ProgressChanged(sender, e);
                             break;
                         }
                     case 1:
