@@ -1088,9 +1088,9 @@ namespace H2OWin
             this.textBox_H2O_SpanPotValue.ReadOnly = true;
             this.textBox_H2O_SpanPotValue.Size = new System.Drawing.Size(63, 20);
             this.textBox_H2O_SpanPotValue.TabIndex = 13;
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeComponentTabs();
+            this.InitializeComponentMilleniumSignature();
+            this.InitializeComponentWorkers();
 
         }
 

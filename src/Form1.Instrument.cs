@@ -272,7 +272,7 @@ namespace H2OWin
         /// Creates each dialog once. The same instances are reused on every menu click, so dialog
         /// state carries over between openings.
         /// </summary>
-        private void InitializeComponent2() {
+        private void InitializeDialogs() {
            activeChannel = 0;
 
            // --- instantiate system about dialog ---

@@ -14,7 +14,7 @@ namespace H2OWin
         /// <summary>
         /// Sets up the Millenium and Signature tab controls; every control must already exist.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeComponentMilleniumSignature()
         {
             // 
             // label78
@@ -1022,7 +1022,7 @@ namespace H2OWin
         /// Closes the designer setup: the form's own settings, the tab workers and the timed
         /// reading, then the layout suspended in InitializeComponent.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeComponentWorkers()
         {
             // 
             // the tab workers and backgroundWorker_NormGasInterval report progress

@@ -8,13 +8,10 @@ namespace H2OWin
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-         ///////////////////////////////////////////////////////////////
-         //  PART2 INITIALIZE
-         //
-         /// <summary>
-         /// Initialize Components for Continued Part2
-         /// </summary>
-        private void InitializeComponentPart2()
+        /// <summary>
+        /// Sets up the rest of the H2O frame, the tab control, and the DIR, 3000 and Millenium tabs.
+        /// </summary>
+        private void InitializeComponentTabs()
         {
             this.textBox_H2O_SpanPotValue.TabStop = false;
             // 

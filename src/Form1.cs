@@ -26,7 +26,7 @@ namespace H2OWin
             // Builds the designer controls first; the second initializer runs after them and may
             // rely on them existing.
             InitializeComponent();
-            InitializeComponent2();
+            InitializeDialogs();
             instrumentCOMPortToolStripMenu = new InstrumentCOMPortMenu(serialPort);
         }
 

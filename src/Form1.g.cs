@@ -439,7 +439,7 @@ namespace H2OWin {
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
-        private void bhy() {
+        private void DisposeComponents() {
             if ((components != null)) {
                 components.Dispose();
             }

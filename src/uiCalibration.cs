@@ -58,7 +58,7 @@ namespace H2OWin
             try
             {
                 this.InitializeComponent();
-                this.InitializeComponent2();
+                this.InitializeDialogs();
             }
             catch
             {
@@ -287,7 +287,7 @@ namespace H2OWin
             // numbers.
             this.Repaint();
         }
-        private void InitializeComponent2()
+        private void InitializeDialogs()
         {
             this.passwordDialog = new uiPasswordDlg();
         }
