@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.IO;
-using System.Net.Mail;
 
 namespace H2OWin
 {

@@ -1,11 +1,6 @@
 using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Diagnostics;
-using System.Timers;
 
 namespace H2OWin
 {

@@ -1,11 +1,6 @@
-#define COMMONRANGES
-
 using System;
 using System.ComponentModel;
-using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace H2OWin
 {

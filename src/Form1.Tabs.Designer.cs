@@ -1,6 +1,4 @@
 using System;
-using System.Net.Sockets;
-using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 

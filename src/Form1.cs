@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using System.Data.SqlTypes;
-using System.Net.Sockets;
-
 namespace H2OWin
 {
     public partial class Form1 : System.Windows.Forms.Form

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO.Ports;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 

@@ -1,7 +1,6 @@
 namespace H2OWin
 {
     using System;
-    using System.Collections.Generic;
     using System.Windows.Forms;
     using System.Runtime.InteropServices;
 
