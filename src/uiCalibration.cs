@@ -247,7 +247,7 @@ namespace H2OWin
         }
         private void Repaint()
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             // All buttons, Close included, are disabled before a worker starts. RunWorkerAsync
             // throws while a worker is busy, and the dialog must not close mid-exchange. The
             // completed handlers turn the buttons back on.
@@ -259,8 +259,8 @@ namespace H2OWin
             // The fields are zeroed first. If the read fails, 0 is shown, which is inside the
             // 0–255 range, and only Read and Close are enabled again.
             this.clearCalibrationFrame();
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Read.RunWorkerAsync();
         }
@@ -298,7 +298,7 @@ namespace H2OWin
             {
                 return;
             }
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             DateTime now = DateTime.Now;
             this.s_update.day = now.Day;
             this.s_update.month = now.Month;
@@ -310,8 +310,8 @@ namespace H2OWin
             this.button_Read.Enabled = false;
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Zero.RunWorkerAsync();
         }
@@ -321,7 +321,7 @@ namespace H2OWin
             {
                 return;
             }
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             // Span records the current 4–20 mA fields along with the date. Zero records only the
             // date.
             decimal num = this.numericUpDown_4mAZeroValue.Value;
@@ -341,8 +341,8 @@ namespace H2OWin
             this.button_Read.Enabled = false;
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Span.RunWorkerAsync();
         }
@@ -353,7 +353,7 @@ namespace H2OWin
         private void button_Update_Click(object sender, EventArgs e)
         {
             // Writing the trim values asks for no password, unlike zero and span calibration.
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             decimal num = this.numericUpDown_4mAZeroValue.Value;
             this.s_update.numericUpDown_4mAZeroValue_Value = (int)num;
             num = this.numericUpDown_4mASpanValue.Value;
@@ -363,14 +363,14 @@ namespace H2OWin
             this.button_Read.Enabled = false;
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Write.RunWorkerAsync();
         }
         private void backgroundWorker_Read_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             // Errors that escape DoWork arrive here. Read and Close are re-enabled either way, so
             // a failed exchange does not lock the dialog; the others only after a read that did
             // not fail, so the cleared trims are never written.
@@ -383,17 +383,17 @@ namespace H2OWin
             this.button_Read.Enabled = true;
             this.button_Update.Enabled = !e.Cancelled;
             this.button_Close.Enabled = true;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Write_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker b = sender as BackgroundWorker;
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
-                int activeChannel = form_.GetActiveChannel();
+                int activeChannel = form1.GetActiveChannel();
                 if (activeChannel != 0)
                 {
                     if (activeChannel == 1)
@@ -403,22 +403,22 @@ namespace H2OWin
                         // zero, then its paired command carrying the value.
                         byte b2 = 0;
                         byte b3 = 0;
-                        form_.Talk(b, 81, ref b2, ref b3);
+                        form1.Talk(b, 81, ref b2, ref b3);
                         b.ReportProgress(0, "Writing H2O 4mA Zero Value (Step 2)");
                         // Convert.ToByte throws OverflowException outside 0–255. The up/down
                         // control is limited to 0–255, so any value it holds fits. Any other
                         // source of this field must keep to that range.
                         b3 = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
-                        form_.Talk(b, 82, ref b2, ref b3);
+                        form1.Talk(b, 82, ref b2, ref b3);
                         b.ReportProgress(0, "Writing H2O 4mA Span Value (Step 1)");
                         // Talk takes both bytes by reference and may overwrite them. They are
                         // reset so the span step starts from zeros, like the zero step.
                         b2 = 0;
                         b3 = 0;
-                        form_.Talk(b, 85, ref b2, ref b3);
+                        form1.Talk(b, 85, ref b2, ref b3);
                         b.ReportProgress(0, "Writing H2O 4mA Span Value (Step 2)");
                         b3 = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
-                        form_.Talk(b, 86, ref b2, ref b3);
+                        form1.Talk(b, 86, ref b2, ref b3);
                     }
                 }
                 else
@@ -426,20 +426,20 @@ namespace H2OWin
                     b.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 1)");
                     byte b4 = 0;
                     byte b5 = 0;
-                    form_.Talk(b, 81, ref b4, ref b5);
+                    form1.Talk(b, 81, ref b4, ref b5);
                     b.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 2)");
                     // On this channel the value travels in the first reference byte and the second
                     // stays zero. On the H2O channel it is the other way round. Keep each
                     // channel's byte order as it is.
                     b4 = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
-                    form_.Talk(b, 82, ref b4, ref b5);
+                    form1.Talk(b, 82, ref b4, ref b5);
                     b.ReportProgress(0, "Writing EtO 4mA Span Value (Step 1)");
                     b4 = 0;
                     b5 = 0;
-                    form_.Talk(b, 85, ref b4, ref b5);
+                    form1.Talk(b, 85, ref b4, ref b5);
                     b.ReportProgress(0, "Writing EtO 4mA Span Value (Step 2)");
                     b4 = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
-                    form_.Talk(b, 86, ref b4, ref b5);
+                    form1.Talk(b, 86, ref b4, ref b5);
                 }
             }
             catch (Exception ex)
@@ -454,7 +454,7 @@ namespace H2OWin
         }
         private void backgroundWorker_Write_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
                 int progressPercentage = e.ProgressPercentage;
@@ -464,15 +464,15 @@ namespace H2OWin
                 switch (progressPercentage)
                 {
                     case 0:
-                        form_.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
                     case 254:
-                        form_.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
                     default:
-                        if (progressPercentage == 255 && form_.GetTxRxConsoleStatus() != null)
+                        if (progressPercentage == 255 && form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole pointerToTxRxConsole = form_.GetPointerToTxRxConsole();
+                            TxRxConsole pointerToTxRxConsole = form1.GetPointerToTxRxConsole();
                             // TX lines get one line break. RX lines get a blank line after them,
                             // so each exchange reads as a block. Text with neither marker is not
                             // written, but the console still scrolls.
@@ -497,7 +497,7 @@ namespace H2OWin
         }
         private void backgroundWorker_Write_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
@@ -507,13 +507,13 @@ namespace H2OWin
             this.button_Read.Enabled = true;
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Zero_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
@@ -523,13 +523,13 @@ namespace H2OWin
             this.button_Read.Enabled = true;
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Span_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
@@ -539,8 +539,8 @@ namespace H2OWin
             this.button_Read.Enabled = true;
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
-            form_.toolStripStatusMessage.Text = "";
-            form_.Cursor.ToString();
+            form1.toolStripStatusMessage.Text = "";
+            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         /// <summary>
@@ -551,26 +551,26 @@ namespace H2OWin
         private void backgroundWorker_Read_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker b = sender as BackgroundWorker;
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
-                int activeChannel = form_.GetActiveChannel();
+                int activeChannel = form1.GetActiveChannel();
                 byte[] pair = new byte[2];
                 b.ReportProgress(0, "Reading 4mA Zero Value");
-                form_.Talk(b, 81, ref pair[0], ref pair[1]);
+                form1.Talk(b, 81, ref pair[0], ref pair[1]);
                 b.ReportProgress(1, (int)pair[activeChannel]);
                 b.ReportProgress(0, "Reading 4mA Span Value");
                 pair[0] = 0;
                 pair[1] = 0;
-                form_.Talk(b, 85, ref pair[0], ref pair[1]);
+                form1.Talk(b, 85, ref pair[0], ref pair[1]);
                 b.ReportProgress(2, (int)pair[activeChannel]);
                 b.ReportProgress(0, "Reading Last Calibration Date");
                 byte day = 0;
                 byte month = 0;
-                form_.Talk(b, 123, ref day, ref month);
+                form1.Talk(b, 123, ref day, ref month);
                 byte year = 0;
                 byte b2 = 0;
-                form_.Talk(b, 124, ref year, ref b2);
+                form1.Talk(b, 124, ref year, ref b2);
                 b.ReportProgress(3, new DateTime(year + 1990, month, day));
             }
             catch (Exception ex)
@@ -605,20 +605,20 @@ namespace H2OWin
         /// </summary>
         private bool Calibrate(BackgroundWorker b, byte command, string what)
         {
-            Form1 form_ = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
                 b.ReportProgress(0, what);
-                byte lsb = (byte)form_.GetActiveChannel();
+                byte lsb = (byte)form1.GetActiveChannel();
                 byte msb = 0;
-                form_.Talk(b, command, ref lsb, ref msb);
+                form1.Talk(b, command, ref lsb, ref msb);
                 b.ReportProgress(0, "Writing Calibration Date");
                 lsb = (byte)this.s_update.day;
                 msb = (byte)this.s_update.month;
-                form_.Talk(b, 121, ref lsb, ref msb);
+                form1.Talk(b, 121, ref lsb, ref msb);
                 lsb = (byte)this.s_update.year;
                 msb = 0;
-                form_.Talk(b, 122, ref lsb, ref msb);
+                form1.Talk(b, 122, ref lsb, ref msb);
                 return true;
             }
             catch (Exception ex)

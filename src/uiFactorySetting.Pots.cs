@@ -14,7 +14,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_startup_LoadTableCH1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
           
             try
             {
@@ -30,7 +30,7 @@ namespace H2OWin
                         
                         // UserState must be a string or null here. Any other type throws an
                         // InvalidCastException, which the catch below shows in a message box.
-                        localForm.toolStripStatusMessage.Text = ((string)(e.UserState));
+                        form1.toolStripStatusMessage.Text = ((string)(e.UserState));
                         
                         break;
                 
@@ -38,7 +38,7 @@ namespace H2OWin
                     case 254:
                 
                         // (int)e.UserState will give the value
-                        localForm.toolStripProgressBar.Value = ((int)(e.UserState));
+                        form1.toolStripProgressBar.Value = ((int)(e.UserState));
 
                         // UserState must be a boxed int within the progress bar's Minimum and
                         // Maximum. Outside that range the setter throws, and the catch reports the
@@ -49,12 +49,12 @@ namespace H2OWin
                     case 255:
 
                         // e.UserState holds the Tx/Rx text to print
-                        if (localForm.GetTxRxConsoleStatus()==false)
+                        if (form1.GetTxRxConsoleStatus()==false)
                             break;
                 
                         // This is only reached when the console is enabled. With the console off,
                         // the traffic is dropped rather than buffered.
-                        TxRxConsole localtxrxconsole = localForm.GetPointerToTxRxConsole();
+                        TxRxConsole localtxrxconsole = form1.GetPointerToTxRxConsole();
                
                         // A line containing "TX" gets one newline and a line containing "RX" gets
                         // two, so each request and reply pair is followed by a blank line. The
@@ -95,7 +95,7 @@ namespace H2OWin
         private void backgroundWorker_startup_LoadTableCH1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // This event handler is executed when the DoWork task is completed.
-            Form1 localForm =((Form1)(this.form));
+            Form1 form1 =((Form1)(this.form));
       
             // First, handle the case where an exception was thrown.
             if (e.Error != null)
@@ -109,10 +109,10 @@ namespace H2OWin
             this.enableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor; 
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor; 
             // Setting Cursor.Current undoes the wait cursor set when the job started.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;                
         }
@@ -165,14 +165,14 @@ namespace H2OWin
         /// </summary>
         private void button_calibration_UpdateZeroPotCH0_Click(object sender, System.EventArgs e)
         {
-            Form1 localForm =((Form1)(this.form));
+            Form1 form1 =((Form1)(this.form));
             this.disableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             // Cursor.Current changes the cursor only until the next message-loop update. The
             // matching RunWorkerCompleted handler sets it back to Default.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -186,14 +186,14 @@ namespace H2OWin
         /// </summary>
         private void button_calibration_UpdateZeroPotCH1_Click(object sender, System.EventArgs e)
         {
-            Form1 localForm =((Form1)(this.form));
+            Form1 form1 =((Form1)(this.form));
             this.disableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -205,14 +205,14 @@ namespace H2OWin
         /// </summary>
         private void button_calibration_UpdateSpanPotCH0_Click(object sender, System.EventArgs e)
         {
-            Form1 localForm =((Form1)(this.form));
+            Form1 form1 =((Form1)(this.form));
             this.disableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -224,14 +224,14 @@ namespace H2OWin
         /// </summary>
         private void button_calibration_UpdateSpanPotCH1_Click(object sender, System.EventArgs e)
         {
-            Form1 localForm =((Form1)(this.form));
+            Form1 form1 =((Form1)(this.form));
             this.disableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing                 
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -253,7 +253,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_calibration_UpdateZeroPotCH0_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             try
             {
                 // The ProgressChangedEventHandler enables your code in the 
@@ -266,7 +266,7 @@ namespace H2OWin
                     // 0: set the StatusText to any string
                     case 0:
                         
-                        localForm.toolStripStatusMessage.Text = ((string)(e.UserState));
+                        form1.toolStripStatusMessage.Text = ((string)(e.UserState));
                         
                         break;
                 
@@ -274,7 +274,7 @@ namespace H2OWin
                     case 254:
                 
                         // (int)e.UserState will give the value
-                        localForm.toolStripProgressBar.Value = ((int)(e.UserState));
+                        form1.toolStripProgressBar.Value = ((int)(e.UserState));
 
                         break;
 
@@ -282,10 +282,10 @@ namespace H2OWin
                     case 255:
 
                         // e.UserState holds the Tx/Rx text to print
-                        if (localForm.GetTxRxConsoleStatus()==false)
+                        if (form1.GetTxRxConsoleStatus()==false)
                             break;
                 
-                        TxRxConsole localtxrxconsole = localForm.GetPointerToTxRxConsole();
+                        TxRxConsole localtxrxconsole = form1.GetPointerToTxRxConsole();
                
                         if (((string)(e.UserState)).Contains("TX")==true)
                             localtxrxconsole.WriteRTB(((string)(e.UserState)) + System.Environment.NewLine);
@@ -326,7 +326,7 @@ namespace H2OWin
         private void backgroundWorker_calibration_UpdateZeroPotCH0_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // First, handle the case where an exception was thrown.
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show(e.Error.Message);
@@ -335,10 +335,10 @@ namespace H2OWin
             this.enableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -353,7 +353,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_calibration_UpdateZeroPotCH1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             try
             {
                 // The ProgressChangedEventHandler enables your code in the 
@@ -366,7 +366,7 @@ namespace H2OWin
                     // 0: set the StatusText to any string
                     case 0:
                         
-                        localForm.toolStripStatusMessage.Text = ((string)(e.UserState));
+                        form1.toolStripStatusMessage.Text = ((string)(e.UserState));
                         
                         break;
                 
@@ -374,7 +374,7 @@ namespace H2OWin
                     case 254:
                 
                         // (int)e.UserState will give the value
-                        localForm.toolStripProgressBar.Value = ((int)(e.UserState));
+                        form1.toolStripProgressBar.Value = ((int)(e.UserState));
 
                         break;
 
@@ -382,10 +382,10 @@ namespace H2OWin
                     case 255:
 
                         // e.UserState holds the Tx/Rx text to print
-                        if (localForm.GetTxRxConsoleStatus()==false)
+                        if (form1.GetTxRxConsoleStatus()==false)
                             break;
                                
-                        TxRxConsole localtxrxconsole = localForm.GetPointerToTxRxConsole();
+                        TxRxConsole localtxrxconsole = form1.GetPointerToTxRxConsole();
                
                         if (((string)(e.UserState)).Contains("TX")==true)
                             localtxrxconsole.WriteRTB(((string)(e.UserState)) + System.Environment.NewLine);
@@ -425,7 +425,7 @@ namespace H2OWin
         private void backgroundWorker_calibration_UpdateZeroPotCH1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // First, handle the case where an exception was thrown.
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show(e.Error.Message);
@@ -434,10 +434,10 @@ namespace H2OWin
             this.enableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -455,7 +455,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_calibration_UpdateSpanPotCH0_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             try
             {
                 // The ProgressChangedEventHandler enables your code in the 
@@ -468,7 +468,7 @@ namespace H2OWin
                     // 0: set the StatusText to any string
                     case 0:
                         
-                        localForm.toolStripStatusMessage.Text = ((string)(e.UserState));
+                        form1.toolStripStatusMessage.Text = ((string)(e.UserState));
                         
                         break;
                 
@@ -476,7 +476,7 @@ namespace H2OWin
                     case 254:
                 
                         // (int)e.UserState will give the value
-                        localForm.toolStripProgressBar.Value = ((int)(e.UserState));
+                        form1.toolStripProgressBar.Value = ((int)(e.UserState));
 
                         break;
 
@@ -484,10 +484,10 @@ namespace H2OWin
                     case 255:
 
                         // e.UserState holds the Tx/Rx text to print
-                        if (localForm.GetTxRxConsoleStatus()==false)
+                        if (form1.GetTxRxConsoleStatus()==false)
                             break;
                         
-                        TxRxConsole localtxrxconsole = localForm.GetPointerToTxRxConsole();
+                        TxRxConsole localtxrxconsole = form1.GetPointerToTxRxConsole();
                
                         if (((string)(e.UserState)).Contains("TX")==true)
                             localtxrxconsole.WriteRTB(((string)(e.UserState)) + System.Environment.NewLine);
@@ -527,7 +527,7 @@ namespace H2OWin
         private void backgroundWorker_calibration_UpdateSpanPotCH0_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // First, handle the case where an exception was thrown.
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show(e.Error.Message);
@@ -536,10 +536,10 @@ namespace H2OWin
             this.enableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -554,7 +554,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_calibration_UpdateSpanPotCH1_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             try
             {
                 // The ProgressChangedEventHandler enables your code in the 
@@ -567,7 +567,7 @@ namespace H2OWin
                     // 0: set the StatusText to any string
                     case 0:
                         
-                        localForm.toolStripStatusMessage.Text = ((string)(e.UserState));
+                        form1.toolStripStatusMessage.Text = ((string)(e.UserState));
                         
                         break;
                 
@@ -575,7 +575,7 @@ namespace H2OWin
                     case 254:
                 
                         // (int)e.UserState will give the value
-                        localForm.toolStripProgressBar.Value = ((int)(e.UserState));
+                        form1.toolStripProgressBar.Value = ((int)(e.UserState));
 
                         break;
 
@@ -583,10 +583,10 @@ namespace H2OWin
                     case 255:
 
                         // e.UserState holds the Tx/Rx text to print
-                        if (localForm.GetTxRxConsoleStatus()==false)
+                        if (form1.GetTxRxConsoleStatus()==false)
                             break;
                         
-                        TxRxConsole localtxrxconsole = localForm.GetPointerToTxRxConsole();
+                        TxRxConsole localtxrxconsole = form1.GetPointerToTxRxConsole();
                
                         if (((string)(e.UserState)).Contains("TX")==true)
                             localtxrxconsole.WriteRTB(((string)(e.UserState)) + System.Environment.NewLine);
@@ -626,7 +626,7 @@ namespace H2OWin
         private void backgroundWorker_calibration_UpdateSpanPotCH1_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // First, handle the case where an exception was thrown.
-            Form1 localForm = ((Form1)(this.form));
+            Form1 form1 = ((Form1)(this.form));
             if (e.Error != null)
             {
                 System.Windows.Forms.MessageBox.Show(e.Error.Message);
@@ -635,10 +635,10 @@ namespace H2OWin
             this.enableAllButtons();
             
             //set toolstrip message back to no message
-            localForm.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = localForm.Cursor;                
+            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         

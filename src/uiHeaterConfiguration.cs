@@ -253,14 +253,14 @@ namespace H2OWin
         /// </summary>
         private void Repaint()
         {
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
 
             this.clearHeaterConfigurationFrame();
 
-            mainVariable.toolStripStatusMessage.Text = "";
-            Cursor cursor = mainVariable.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             // Cursor.Current is reset to Default when the worker completes.
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Read.RunWorkerAsync();
@@ -297,7 +297,7 @@ namespace H2OWin
             //
             // Provides the button to trigger the Update.
             //
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
 
             // Snapshot the control values here on the UI thread, so the write worker never touches
             // controls from its own thread.
@@ -317,8 +317,8 @@ namespace H2OWin
             // InvalidOperationException.
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
-            mainVariable.toolStripStatusMessage.Text = "";
-            Cursor cursor = mainVariable.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Write.RunWorkerAsync();
         }
@@ -339,7 +339,7 @@ namespace H2OWin
         {
             BackgroundWorker backgroundWorker = sender as BackgroundWorker;
 
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
                 // Report a field of message.
@@ -353,7 +353,7 @@ namespace H2OWin
                 // 1 means closed loop with responseValue as the target temperature, 0 means
                 // constant power with responseValue as the power level. Any other length leaves
                 // the cleared frame untouched.
-                mainVariable.Talk(backgroundWorker, 59, ref responseValue, ref responseLength);
+                form1.Talk(backgroundWorker, 59, ref responseValue, ref responseLength);
 
                 // Range aware code.
                 switch (responseLength)
@@ -394,27 +394,27 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_Read_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
 
             try
             {
                 switch (e.ProgressPercentage)
                 {
                     case 0:
-                        mainVariable.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
 
                     case 254:
-                        mainVariable.toolStripProgressBar.Value = (Int32)e.UserState;
+                        form1.toolStripProgressBar.Value = (Int32)e.UserState;
                         break;
 
                     case 255:
                         // Console text is written only while the main window reports a TX/RX
                         // console. Only text containing TX or RX is written, and RX gets an extra
                         // blank line to separate exchanges.
-                        if (mainVariable.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole pointerToTxRxConsole = mainVariable.GetPointerToTxRxConsole();
+                            TxRxConsole pointerToTxRxConsole = form1.GetPointerToTxRxConsole();
 
                             if ((((string)e.UserState).Contains("TX")))
                             {
@@ -460,7 +460,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_Read_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             if (e.Error != null)
             {
                 MessageBox.Show(e.Error.Message);
@@ -468,8 +468,8 @@ namespace H2OWin
 
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
-            mainVariable.toolStripStatusMessage.Text = "";
-            Cursor cursor = mainVariable.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -479,7 +479,7 @@ namespace H2OWin
         private void backgroundWorker_Write_DoWork(object sender, DoWorkEventArgs e)
         {
             BackgroundWorker backgroundWorker = sender as BackgroundWorker;
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
                 UpdateHeaterConfiguration update_values = this.s_update;
@@ -495,7 +495,7 @@ namespace H2OWin
                     // writes closed loop, 0 writes constant power, both through code 58.
                     byte responseLength = 1;
 
-                    mainVariable.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
+                    form1.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
                     // End Write bytes.
                 }
                 else if (update_values.radioButton_ConstantPower_Checked)
@@ -507,7 +507,7 @@ namespace H2OWin
                     byte responseValue = System.Convert.ToByte(this.s_update.numericUpDown_ConstantPower_Value);
                     byte responseLength = 0;
 
-                    mainVariable.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
+                    form1.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
                     // End Write bytes.
                 }
   
@@ -523,19 +523,19 @@ namespace H2OWin
 
         private void backgroundWorker_Write_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
             try
             {
                 switch (e.ProgressPercentage)
                 {
                     case 0:
-                        mainVariable.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
 
                     case 255:
-                        if (mainVariable.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole pointerToTxRxConsole = mainVariable.GetPointerToTxRxConsole();
+                            TxRxConsole pointerToTxRxConsole = form1.GetPointerToTxRxConsole();
 
                             if ((((string)e.UserState).Contains("TX")))
                             {
@@ -550,7 +550,7 @@ namespace H2OWin
                         break;
 
                     case 254:
-                        mainVariable.toolStripProgressBar.Value = (Int32)e.UserState;
+                        form1.toolStripProgressBar.Value = (Int32)e.UserState;
                         break;
                 }
             }
@@ -567,7 +567,7 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_Write_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 mainVariable = (Form1)this.form;
+            Form1 form1 = (Form1)this.form;
 
             if (e.Error != null)
             {
@@ -576,8 +576,8 @@ namespace H2OWin
 
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
-            mainVariable.toolStripStatusMessage.Text = "";
-            Cursor cursor = mainVariable.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 

@@ -275,7 +275,7 @@ namespace H2OWin
 
         private void Repaint()
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             button_Zero.Enabled = false;
             button_Span.Enabled = false;
@@ -284,8 +284,8 @@ namespace H2OWin
 
             clearOpticalCompensationFrame();
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             // The read starts as soon as the dialog loads; its completion handler is what
@@ -295,15 +295,15 @@ namespace H2OWin
 
         private void button_Zero_Click(object sender, EventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             button_Zero.Enabled = false;
             button_Span.Enabled = false;
             button_Update.Enabled = false;
             button_Close.Enabled = false;
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Zero.RunWorkerAsync();
@@ -311,15 +311,15 @@ namespace H2OWin
 
         private void button_Span_Click(object sender, EventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             button_Zero.Enabled = false;
             button_Span.Enabled = false;
             button_Update.Enabled = false;
             button_Close.Enabled = false;
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Span.RunWorkerAsync();
@@ -327,7 +327,7 @@ namespace H2OWin
 
         private void button_Update_Click(object sender, EventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             // The selection and factor are copied into s_update here, on the UI thread, because
             // the write worker runs off the UI thread and reads these copies instead of the
@@ -343,8 +343,8 @@ namespace H2OWin
             button_Update.Enabled = false;
             button_Close.Enabled = false;
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Write.RunWorkerAsync();
@@ -358,7 +358,7 @@ namespace H2OWin
             byte send_checksum = 0x00;
             byte receive_checksum = 0x00;
 
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
             string caption;
 
             try
@@ -366,7 +366,7 @@ namespace H2OWin
                 worker.ReportProgress(0, "Reading Optical Compensation Status");
                 send_checksum = 0x00;
                 receive_checksum = 0x00;
-                parent.Talk(worker, 0x4D, ref send_checksum, ref receive_checksum);
+                form1.Talk(worker, 0x4D, ref send_checksum, ref receive_checksum);
                 // Only bit 0x04 of the returned status byte decides ON or OFF; every other bit is
                 // ignored. The text is taken from the combo items so it matches an entry the
                 // drop-down list can show.
@@ -383,7 +383,7 @@ namespace H2OWin
                 worker.ReportProgress(0, "Reading Optical Compensation Factor");
                 send_checksum = 0x00;
                 receive_checksum = 0x00;
-                parent.Talk(worker, 0x53, ref send_checksum, ref receive_checksum);
+                form1.Talk(worker, 0x53, ref send_checksum, ref receive_checksum);
                 // The factor comes back split across the two ref bytes: receive_checksum is the
                 // high byte, send_checksum the low byte. Example: receive 0x12 and send 0x34 give
                 // 0x1234, which fits the up-down control's 0 to 65535 range.
@@ -393,7 +393,7 @@ namespace H2OWin
                 worker.ReportProgress(0, "Reading Optical Compensation Pot Value");
                 send_checksum = 0x00;
                 receive_checksum = 0x00;
-                parent.Talk(worker, 0x4E, ref send_checksum, ref receive_checksum);
+                form1.Talk(worker, 0x4E, ref send_checksum, ref receive_checksum);
                 // The pot value is built the same way as the factor, high byte from
                 // receive_checksum, and is sent to the UI as decimal text rather than hex.
                 int tempPot = Convert.ToInt16(receive_checksum) << 8;
@@ -414,7 +414,7 @@ namespace H2OWin
         private void backgroundWorker_Read_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             int code;
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
             TxRxConsole console;
             string caption;
 
@@ -428,10 +428,10 @@ namespace H2OWin
                 switch (code)
                 {
                     case 254:
-                        parent.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
                     case 0:
-                        parent.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
                     case 1:
                         comboBox_OpticalCompensationOnOff.Text = (string)e.UserState;
@@ -447,9 +447,9 @@ namespace H2OWin
                         textBox_CompensationPotValue.Text = (string)e.UserState;
                         break;
                     case byte.MaxValue:
-                        if (parent.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            console = parent.GetPointerToTxRxConsole();
+                            console = form1.GetPointerToTxRxConsole();
                             // Console text containing "TX" gets one newline and text containing
                             // "RX" gets a blank line after it; text containing neither, such as an
                             // exception trace, is not written, though the console is still
@@ -478,7 +478,7 @@ namespace H2OWin
 
         private void backgroundWorker_Read_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             if (e.Error != null)
             {
@@ -491,9 +491,9 @@ namespace H2OWin
             button_Update.Enabled = !e.Cancelled;
             button_Close.Enabled = true;
 
-            parent.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
             // Only Cursor.Current is switched; the parent's cursor read into a local is not used.
-            Cursor cursor = parent.Cursor;
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -501,7 +501,7 @@ namespace H2OWin
         {
             BackgroundWorker worker = sender as BackgroundWorker;
 
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -515,13 +515,13 @@ namespace H2OWin
                         worker.ReportProgress(0, "Disabling Optical Compensation");
                         byte status = 0x00;
                         byte fixed_status = 0x00;
-                        parent.Talk(worker, 0x4B, ref status, ref fixed_status);
+                        form1.Talk(worker, 0x4B, ref status, ref fixed_status);
                         break;
                     case 1:
                         worker.ReportProgress(0, "Enabling Optical Compensation");
                         status = 0x00;
                         fixed_status = 0x00;
-                        parent.Talk(worker, 0x4C, ref status, ref fixed_status);
+                        form1.Talk(worker, 0x4C, ref status, ref fixed_status);
                         break;
                     default:
                         break;
@@ -536,7 +536,7 @@ namespace H2OWin
                 // maximum of 65535 keeps the value within these two bytes.
                 Low = (byte)tempInt;
                 High = (byte)(tempInt >> 8);
-                parent.Talk(worker, 0x6D, ref Low, ref High);
+                form1.Talk(worker, 0x6D, ref Low, ref High);
             }
             catch (Exception ex)
             {
@@ -548,7 +548,7 @@ namespace H2OWin
 
         private void backgroundWorker_Write_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -556,15 +556,15 @@ namespace H2OWin
                 switch (code)
                 {
                     case 0:
-                        parent.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
                     case 254:
-                        parent.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
                     case 255:
-                        if (parent.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole console = parent.GetPointerToTxRxConsole();
+                            TxRxConsole console = form1.GetPointerToTxRxConsole();
                             if (((string)e.UserState).Contains("TX"))
                             {
                                 console.WriteRTB((string)e.UserState + Environment.NewLine);
@@ -589,7 +589,7 @@ namespace H2OWin
 
         private void backgroundWorker_Write_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             if (e.Error != null)
             {
@@ -599,8 +599,8 @@ namespace H2OWin
             button_Update.Enabled = true;
             button_Close.Enabled = true;
             
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -617,7 +617,7 @@ namespace H2OWin
         {
             BackgroundWorker worker = sender as BackgroundWorker;
 
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -625,7 +625,7 @@ namespace H2OWin
 
                 byte status = 0x00;
                 byte fixed_status = 0x00;
-                parent.Talk(worker, 0x49, ref status, ref fixed_status);
+                form1.Talk(worker, 0x49, ref status, ref fixed_status);
             }
             catch (Exception ex)
             {
@@ -637,7 +637,7 @@ namespace H2OWin
 
         private void backgroundWorker_Zero_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -645,15 +645,15 @@ namespace H2OWin
                 switch (code)
                 {
                     case 0:
-                        parent.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
                     case 254:
-                        parent.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
                     case 255:
-                        if (parent.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole console = parent.GetPointerToTxRxConsole();
+                            TxRxConsole console = form1.GetPointerToTxRxConsole();
                             if (((string)e.UserState).Contains("TX"))
                             {
                                 console.WriteRTB((string)e.UserState + Environment.NewLine);
@@ -678,7 +678,7 @@ namespace H2OWin
 
         private void backgroundWorker_Zero_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             if (e.Error != null)
             {
@@ -688,8 +688,8 @@ namespace H2OWin
             button_Update.Enabled = true;
             button_Close.Enabled = true;
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -697,7 +697,7 @@ namespace H2OWin
         {
             BackgroundWorker worker = sender as BackgroundWorker;
 
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -705,7 +705,7 @@ namespace H2OWin
 
                 byte status = 0x00;
                 byte fixed_status = 0x00;
-                parent.Talk(worker, 0x4A, ref status, ref fixed_status);
+                form1.Talk(worker, 0x4A, ref status, ref fixed_status);
             }
             catch (Exception ex)
             {
@@ -717,7 +717,7 @@ namespace H2OWin
 
         private void backgroundWorker_Span_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             try
             {
@@ -725,15 +725,15 @@ namespace H2OWin
                 switch (code)
                 {
                     case 0:
-                        parent.toolStripStatusMessage.Text = (string)e.UserState;
+                        form1.toolStripStatusMessage.Text = (string)e.UserState;
                         break;
                     case 254:
-                        parent.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
                     case 255:
-                        if (parent.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole console = parent.GetPointerToTxRxConsole();
+                            TxRxConsole console = form1.GetPointerToTxRxConsole();
                             if (((string)e.UserState).Contains("TX"))
                             {
                                 console.WriteRTB((string)e.UserState + Environment.NewLine);
@@ -758,7 +758,7 @@ namespace H2OWin
 
         private void backgroundWorker_Span_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            Form1 parent = (Form1)form;
+            Form1 form1 = (Form1)form;
 
             if (e.Error != null)
             {
@@ -768,8 +768,8 @@ namespace H2OWin
             button_Update.Enabled = true;
             button_Close.Enabled = true;
 
-            parent.toolStripStatusMessage.Text = "";
-            Cursor cursor = parent.Cursor;
+            form1.toolStripStatusMessage.Text = "";
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
     }

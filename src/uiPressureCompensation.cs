@@ -434,7 +434,7 @@ namespace H2OWin
         {
 
             // get a reference of the main form
-            var central = (Form1)form;
+            var form1 = (Form1)form;
             button_Read.Enabled = false;
             button_Update.Enabled = false;
             button_Close.Enabled = false;
@@ -445,9 +445,9 @@ namespace H2OWin
             clearPressureCompensationFrame();
 
             // cancel the status messages
-            central.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = central.Cursor;
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             // RunWorkerAsync throws if this worker is already busy. The disabled buttons keep that
@@ -461,9 +461,9 @@ namespace H2OWin
             // Every other handler reads the main form through this field. Load must run before
             // Repaint or either worker uses it.
             form = owner;
-            var owner_ = (Form1)owner;
+            var form1 = (Form1)owner;
             // Only channels 0 and 1 get a title. Any other value leaves the title as it was.
-            switch (owner_.GetActiveChannel())
+            switch (form1.GetActiveChannel())
             {
                 case 0:
                     {
@@ -489,7 +489,7 @@ namespace H2OWin
         void button_Update_Click(object sender, System.EventArgs e)
         {
             // GET A REFERENCE OF THE MAIN FORM
-            var central = (Form1)form;
+            var form1 = (Form1)form;
 
             // The text boxes and list are copied here on the UI thread because the write worker
             // runs on another thread and reads only this copy.
@@ -511,9 +511,9 @@ namespace H2OWin
             clearPressureCompensationFrame();
 
             // cancel the status messages
-            central.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = central.Cursor;
+            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Write.RunWorkerAsync();
@@ -527,8 +527,8 @@ namespace H2OWin
             // the argument represents this (ie. instance) BackWorker
             var worker = sender as System.ComponentModel.BackgroundWorker;
 
-            // get a reference to the central form
-            var central = (Form1)form;
+            // get a reference to the main form
+            var form1 = (Form1)form;
 
 
             try
@@ -539,8 +539,8 @@ namespace H2OWin
                 byte data1 = 0;
                 // Command 98 returns the status flags in two bytes. Which bit means what depends
                 // on the active channel, as decoded below.
-                central.Talk(worker, 98, ref data0, ref data1);
-                switch (central.GetActiveChannel())
+                form1.Talk(worker, 98, ref data0, ref data1);
+                switch (form1.GetActiveChannel())
                 {
                     case 0:
                         {
@@ -643,7 +643,7 @@ namespace H2OWin
                 data0 = 0;
                 data1 = 0;
 
-                central.Talk(worker, 105, ref data0, ref data1);
+                form1.Talk(worker, 105, ref data0, ref data1);
                 // data1 is the high byte and data0 the low byte. For example, data1 0x12 and data0
                 // 0x34 give 0x1234. A set top bit in data1 makes the short negative.
                 short s = (short)((data1 << 8) | data0);
@@ -660,7 +660,7 @@ namespace H2OWin
                 data0 = 0;
                 data1 = 0;
 
-                central.Talk(worker, 101, ref data0, ref data1);
+                form1.Talk(worker, 101, ref data0, ref data1);
                 s = (short)((data1 << 8) | data0);
                 float b_PressureZeroReading;
                 b_PressureZeroReading = Form1.SEC_float_to_IEEE_float(s);
@@ -671,7 +671,7 @@ namespace H2OWin
                 data0 = 0;
                 data1 = 0;
 
-                central.Talk(worker, 102, ref data0, ref data1);
+                form1.Talk(worker, 102, ref data0, ref data1);
                 s = (short)((data1 << 8) | data0);
                 float b_PressureFSReading;
                 b_PressureFSReading = Form1.SEC_float_to_IEEE_float(s);
@@ -690,7 +690,7 @@ namespace H2OWin
         void backgroundWorker_Read_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
             // GET A REFERENCE OF THE MAIN FORM
-            var central = (Form1)form;
+            var form1 = (Form1)form;
 
             try
             {
@@ -704,9 +704,9 @@ namespace H2OWin
                     case 255: // MESSAGE ARRIVED TO UPDATE TX/RX CONSOLE, E.G. TRANSMITTED MODBUS FRAME OR RECEIVED MODBUS FRAME
 
                         // GET A REFERENCE OF TXRXCONSOLE
-                        if (central.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole tx_rx = central.GetPointerToTxRxConsole();    // tx_rx VARIABLE HOLDS A REFERENCE TO THE TRANSMIT/RECEIVE CONSOLE
+                            TxRxConsole tx_rx = form1.GetPointerToTxRxConsole();    // tx_rx VARIABLE HOLDS A REFERENCE TO THE TRANSMIT/RECEIVE CONSOLE
 
                             // Received frames get an extra blank line, so each request and reply
                             // pair is separated in the console.
@@ -728,14 +728,14 @@ namespace H2OWin
                     case 254: // MESSAGE ARRIVED TO UPDATE CENTRAL (FORM) PROGRESSBAR
 
                         // The cast requires a boxed int as the payload for code 254.
-                        central.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
 
                     case 0:
                         {
                             // MESSAGE ARRIVED TO UPDATE CENTRAL (FORM) STATUS
 
-                            central.toolStripStatusMessage.Text = (string)e.UserState;
+                            form1.toolStripStatusMessage.Text = (string)e.UserState;
                             break;
                         }
 
@@ -821,7 +821,7 @@ namespace H2OWin
         void backgroundWorker_Read_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // GET A REFERENCE OF THE MAIN FORM
-            var central = (Form1)form;
+            var form1 = (Form1)form;
 
 
             // FIRST, HANDLE ANY EXCEPTION AND DO A CLEANUP
@@ -840,9 +840,9 @@ namespace H2OWin
             button_Close.Enabled = true;
 
             // cancel the status messages
-            central.toolStripStatusMessage.Text = "";
+            form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = central.Cursor;
+            Cursor cursor = form1.Cursor;
             // This puts the cursor back after the wait cursor set when the work started.
             Cursor.Current = Cursors.Default;
 
@@ -856,8 +856,8 @@ namespace H2OWin
             // the argument represents this (ie. instance) BackWorker
             var worker = sender as System.ComponentModel.BackgroundWorker;
 
-            // get a reference to the central form
-            var central = (Form1)form;
+            // get a reference to the main form
+            var form1 = (Form1)form;
 
             try
             {
@@ -872,7 +872,7 @@ namespace H2OWin
                         {
                             // DISABLE ...
 
-                            switch (central.GetActiveChannel())
+                            switch (form1.GetActiveChannel())
                             {
                                 case 0:
                                     {
@@ -882,7 +882,7 @@ namespace H2OWin
                                         // on).
                                         byte data0 = (byte)((int)0x00);     // [7:0]
                                         byte data1 = (byte)((int)0x00);     // [15:8]
-                                        central.Talk(worker, 97, ref data0, ref data1);
+                                        form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
 
@@ -892,7 +892,7 @@ namespace H2OWin
                                         worker.ReportProgress(0, ("Disabling H2O Pressure"));
                                         byte data0 = (byte)((int)0x01);     // [7:0]
                                         byte data1 = (byte)((int)0x00);     // [15:8]
-                                        central.Talk(worker, 97, ref data0, ref data1);
+                                        form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
                             }
@@ -904,7 +904,7 @@ namespace H2OWin
                         {
                             // ENABLE ...
 
-                            switch (central.GetActiveChannel())
+                            switch (form1.GetActiveChannel())
                             {
                                 case 0:
                                     {
@@ -913,7 +913,7 @@ namespace H2OWin
                                         // Same channel byte as the disable case, with data1 set to
                                         // 1 to switch on.
                                         byte data1 = (byte)((int)0x01);     // [15:8]
-                                        central.Talk(worker, 97, ref data0, ref data1);
+                                        form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
 
@@ -922,7 +922,7 @@ namespace H2OWin
                                         worker.ReportProgress(0, ("Enabling H2O Pressure"));
                                         byte data0 = (byte)((int)0x01);     // [7:0]
                                         byte data1 = (byte)((int)0x01);     // [15:8]
-                                        central.Talk(worker, 97, ref data0, ref data1);
+                                        form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
                             }
@@ -946,7 +946,7 @@ namespace H2OWin
                     // high byte in data1. For example, 0x1234 gives data0 0x34 and data1 0x12.
                     byte data0 = (byte)data;
                     byte data1 = (byte)(data >> 8);
-                    central.Talk(worker, 99, ref data0, ref data1);
+                    form1.Talk(worker, 99, ref data0, ref data1);
                 }
 
 
@@ -958,7 +958,7 @@ namespace H2OWin
                     short data = Form1.IEEE_float_to_SEC_float(float.Parse(s_update.pressure_FullScale));
                     byte data0 = (byte)data;
                     byte data1 = (byte)(data >> 8);
-                    central.Talk(worker, 100, ref data0, ref data1);
+                    form1.Talk(worker, 100, ref data0, ref data1);
                 }
             }
             catch (Exception ex)
@@ -972,7 +972,7 @@ namespace H2OWin
         void backgroundWorker_Write_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
         {
             // GET A REFERENCE OF THE MAIN FORM
-            var central = (Form1)form;
+            var form1 = (Form1)form;
 
             try
             {
@@ -981,9 +981,9 @@ namespace H2OWin
                     case 255: // MESSAGE ARRIVED TO UPDATE TX/RX CONSOLE, E.G. TRANSMITTED MODBUS FRAME OR RECEIVED MODBUS FRAME
 
                         // GET A REFERENCE OF TXRXCONSOLE
-                        if (central.GetTxRxConsoleStatus() != null)
+                        if (form1.GetTxRxConsoleStatus() != null)
                         {
-                            TxRxConsole tx_rx = central.GetPointerToTxRxConsole();    // tx_rx VARIABLE HOLDS A REFERENCE TO THE TRANSMIT/RECEIVE CONSOLE
+                            TxRxConsole tx_rx = form1.GetPointerToTxRxConsole();    // tx_rx VARIABLE HOLDS A REFERENCE TO THE TRANSMIT/RECEIVE CONSOLE
 
                             if (((string)e.UserState).Contains("TX"))
                             {
@@ -1002,14 +1002,14 @@ namespace H2OWin
 
                     case 254: // MESSAGE ARRIVED TO UPDATE CENTRAL (FORM) PROGRESSBAR
 
-                        central.toolStripProgressBar.Value = (int)e.UserState;
+                        form1.toolStripProgressBar.Value = (int)e.UserState;
                         break;
 
                     case 0:
                         {
                             // MESSAGE ARRIVED TO UPDATE CENTRAL (FORM) STATUS
 
-                            central.toolStripStatusMessage.Text = (string)e.UserState;
+                            form1.toolStripStatusMessage.Text = (string)e.UserState;
                             break;
                         }
                 }
@@ -1024,7 +1024,7 @@ namespace H2OWin
         void backgroundWorker_Write_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
         {
             // GET A REFERENCE OF THE MAIN FORM
-            var central = (Form1)form;
+            var form1 = (Form1)form;
 
 
             // FIRST, HANDLE ANY EXCEPTION AND DO A CLEANUP
