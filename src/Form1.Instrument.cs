@@ -192,12 +192,7 @@ namespace H2OWin
                     
                     // TX Buffer
                     serialPort.Open();
-                    Byte tx_csum = txrx_buffer[4];
-                    Byte tx_byte3 = txrx_buffer[3];
-                    Byte tx_byte2 = txrx_buffer[2];
-                    Byte tx_byte1 = txrx_buffer[1];
-                    Byte tx_byte0 = txrx_buffer[0];
-                    Log(worker, "TX:" + "  0x" + tx_byte0.ToString("X2") + "  0x" + tx_byte1.ToString("X2") + "  0x" + tx_byte2.ToString("X2") + "  0x" + tx_byte3.ToString("X2") + "  0x" + tx_csum.ToString("X2"));
+                    Log(worker, "TX:" + "  0x" + txrx_buffer[0].ToString("X2") + "  0x" + txrx_buffer[1].ToString("X2") + "  0x" + txrx_buffer[2].ToString("X2") + "  0x" + txrx_buffer[3].ToString("X2") + "  0x" + txrx_buffer[4].ToString("X2"));
 
                     serialPort.Write(txrx_buffer, 0, 5);
 
@@ -217,11 +212,7 @@ namespace H2OWin
                     }
 
                     // RX Buffer
-                    Byte rx_byte3 = txrx_buffer[3];
-                    Byte rx_byte2 = txrx_buffer[2];
-                    Byte rx_byte1 = txrx_buffer[1];
-                    Byte rx_byte0 = txrx_buffer[0];
-                    Log(worker, "RX:" + "      " + "  0x" + rx_byte0.ToString("X2") + "  0x" + rx_byte1.ToString("X2") + "  0x" + rx_byte2.ToString("X2") + "  0x" + rx_byte3.ToString("X2"));
+                    Log(worker, "RX:" + "      " + "  0x" + txrx_buffer[0].ToString("X2") + "  0x" + txrx_buffer[1].ToString("X2") + "  0x" + txrx_buffer[2].ToString("X2") + "  0x" + txrx_buffer[3].ToString("X2"));
 
                     // The reply's bytes 1 and 2 carry the data. Reply byte 0 is logged but not
                     // used.

@@ -72,10 +72,9 @@ namespace H2OWin
         /// </summary>
         private void DisposeComponents()
         {
-            IContainer container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                container.Dispose();
+                this.components.Dispose();
             }
             this.passwordDialog.Dispose();
         }
@@ -260,7 +259,6 @@ namespace H2OWin
             // 0–255 range, and only Read and Close are enabled again.
             this.clearCalibrationFrame();
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Read.RunWorkerAsync();
         }
@@ -311,7 +309,6 @@ namespace H2OWin
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Zero.RunWorkerAsync();
         }
@@ -342,7 +339,6 @@ namespace H2OWin
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Span.RunWorkerAsync();
         }
@@ -364,7 +360,6 @@ namespace H2OWin
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Write.RunWorkerAsync();
         }
@@ -384,12 +379,11 @@ namespace H2OWin
             this.button_Update.Enabled = !e.Cancelled;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Write_DoWork(object sender, DoWorkEventArgs e)
         {
-            BackgroundWorker b = sender as BackgroundWorker;
+            BackgroundWorker worker = sender as BackgroundWorker;
             Form1 form1 = (Form1)this.form;
             try
             {
@@ -398,48 +392,48 @@ namespace H2OWin
                 {
                     if (activeChannel == 1)
                     {
-                        b.ReportProgress(0, "Writing H2O 4mA Zero Value (Step 1)");
+                        worker.ReportProgress(0, "Writing H2O 4mA Zero Value (Step 1)");
                         // Each value is written in two exchanges: first a command with both bytes
                         // zero, then its paired command carrying the value.
-                        byte b2 = 0;
-                        byte b3 = 0;
-                        form1.Talk(b, 81, ref b2, ref b3);
-                        b.ReportProgress(0, "Writing H2O 4mA Zero Value (Step 2)");
+                        byte lsb = 0;
+                        byte msb = 0;
+                        form1.Talk(worker, 81, ref lsb, ref msb);
+                        worker.ReportProgress(0, "Writing H2O 4mA Zero Value (Step 2)");
                         // Convert.ToByte throws OverflowException outside 0–255. The up/down
                         // control is limited to 0–255, so any value it holds fits. Any other
                         // source of this field must keep to that range.
-                        b3 = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
-                        form1.Talk(b, 82, ref b2, ref b3);
-                        b.ReportProgress(0, "Writing H2O 4mA Span Value (Step 1)");
+                        msb = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
+                        form1.Talk(worker, 82, ref lsb, ref msb);
+                        worker.ReportProgress(0, "Writing H2O 4mA Span Value (Step 1)");
                         // Talk takes both bytes by reference and may overwrite them. They are
                         // reset so the span step starts from zeros, like the zero step.
-                        b2 = 0;
-                        b3 = 0;
-                        form1.Talk(b, 85, ref b2, ref b3);
-                        b.ReportProgress(0, "Writing H2O 4mA Span Value (Step 2)");
-                        b3 = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
-                        form1.Talk(b, 86, ref b2, ref b3);
+                        lsb = 0;
+                        msb = 0;
+                        form1.Talk(worker, 85, ref lsb, ref msb);
+                        worker.ReportProgress(0, "Writing H2O 4mA Span Value (Step 2)");
+                        msb = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
+                        form1.Talk(worker, 86, ref lsb, ref msb);
                     }
                 }
                 else
                 {
-                    b.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 1)");
-                    byte b4 = 0;
-                    byte b5 = 0;
-                    form1.Talk(b, 81, ref b4, ref b5);
-                    b.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 2)");
+                    worker.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 1)");
+                    byte lsb = 0;
+                    byte msb = 0;
+                    form1.Talk(worker, 81, ref lsb, ref msb);
+                    worker.ReportProgress(0, "Writing EtO 4mA Zero Value (Step 2)");
                     // On this channel the value travels in the first reference byte and the second
                     // stays zero. On the H2O channel it is the other way round. Keep each
                     // channel's byte order as it is.
-                    b4 = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
-                    form1.Talk(b, 82, ref b4, ref b5);
-                    b.ReportProgress(0, "Writing EtO 4mA Span Value (Step 1)");
-                    b4 = 0;
-                    b5 = 0;
-                    form1.Talk(b, 85, ref b4, ref b5);
-                    b.ReportProgress(0, "Writing EtO 4mA Span Value (Step 2)");
-                    b4 = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
-                    form1.Talk(b, 86, ref b4, ref b5);
+                    lsb = Convert.ToByte(this.s_update.numericUpDown_4mAZeroValue_Value);
+                    form1.Talk(worker, 82, ref lsb, ref msb);
+                    worker.ReportProgress(0, "Writing EtO 4mA Span Value (Step 1)");
+                    lsb = 0;
+                    msb = 0;
+                    form1.Talk(worker, 85, ref lsb, ref msb);
+                    worker.ReportProgress(0, "Writing EtO 4mA Span Value (Step 2)");
+                    lsb = Convert.ToByte(this.s_update.numericUpDown_4mASpanValue_Value);
+                    form1.Talk(worker, 86, ref lsb, ref msb);
                 }
             }
             catch (Exception ex)
@@ -449,7 +443,7 @@ namespace H2OWin
                 string userState = "Exception caught:" + Environment.NewLine + ex.StackTrace;
                 // Code 255 sends the stack trace down the console branch of the progress handler,
                 // not to the status bar.
-                b.ReportProgress(255, userState);
+                worker.ReportProgress(255, userState);
             }
         }
         private void backgroundWorker_Write_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -508,7 +502,6 @@ namespace H2OWin
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Zero_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -524,7 +517,6 @@ namespace H2OWin
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         private void backgroundWorker_Span_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -540,7 +532,6 @@ namespace H2OWin
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            form1.Cursor.ToString();
             Cursor.Current = Cursors.Default;
         }
         /// <summary>
@@ -550,34 +541,34 @@ namespace H2OWin
         /// </summary>
         private void backgroundWorker_Read_DoWork(object sender, DoWorkEventArgs e)
         {
-            BackgroundWorker b = sender as BackgroundWorker;
+            BackgroundWorker worker = sender as BackgroundWorker;
             Form1 form1 = (Form1)this.form;
             try
             {
                 int activeChannel = form1.GetActiveChannel();
                 byte[] pair = new byte[2];
-                b.ReportProgress(0, "Reading 4mA Zero Value");
-                form1.Talk(b, 81, ref pair[0], ref pair[1]);
-                b.ReportProgress(1, (int)pair[activeChannel]);
-                b.ReportProgress(0, "Reading 4mA Span Value");
+                worker.ReportProgress(0, "Reading 4mA Zero Value");
+                form1.Talk(worker, 81, ref pair[0], ref pair[1]);
+                worker.ReportProgress(1, (int)pair[activeChannel]);
+                worker.ReportProgress(0, "Reading 4mA Span Value");
                 pair[0] = 0;
                 pair[1] = 0;
-                form1.Talk(b, 85, ref pair[0], ref pair[1]);
-                b.ReportProgress(2, (int)pair[activeChannel]);
-                b.ReportProgress(0, "Reading Last Calibration Date");
+                form1.Talk(worker, 85, ref pair[0], ref pair[1]);
+                worker.ReportProgress(2, (int)pair[activeChannel]);
+                worker.ReportProgress(0, "Reading Last Calibration Date");
                 byte day = 0;
                 byte month = 0;
-                form1.Talk(b, 123, ref day, ref month);
+                form1.Talk(worker, 123, ref day, ref month);
                 byte year = 0;
-                byte b2 = 0;
-                form1.Talk(b, 124, ref year, ref b2);
-                b.ReportProgress(3, new DateTime(year + 1990, month, day));
+                byte msb = 0;
+                form1.Talk(worker, 124, ref year, ref msb);
+                worker.ReportProgress(3, new DateTime(year + 1990, month, day));
             }
             catch (Exception ex)
             {
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                b.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
                 e.Cancel = true;
             }
         }
@@ -603,29 +594,29 @@ namespace H2OWin
         /// Sends the calibration command with the channel in lsb, then the date the click stored
         /// (121: day, month; 122: year - 1990). False when an exchange failed, after showing it.
         /// </summary>
-        private bool Calibrate(BackgroundWorker b, byte command, string what)
+        private bool Calibrate(BackgroundWorker worker, byte command, string what)
         {
             Form1 form1 = (Form1)this.form;
             try
             {
-                b.ReportProgress(0, what);
+                worker.ReportProgress(0, what);
                 byte lsb = (byte)form1.GetActiveChannel();
                 byte msb = 0;
-                form1.Talk(b, command, ref lsb, ref msb);
-                b.ReportProgress(0, "Writing Calibration Date");
+                form1.Talk(worker, command, ref lsb, ref msb);
+                worker.ReportProgress(0, "Writing Calibration Date");
                 lsb = (byte)this.s_update.day;
                 msb = (byte)this.s_update.month;
-                form1.Talk(b, 121, ref lsb, ref msb);
+                form1.Talk(worker, 121, ref lsb, ref msb);
                 lsb = (byte)this.s_update.year;
                 msb = 0;
-                form1.Talk(b, 122, ref lsb, ref msb);
+                form1.Talk(worker, 122, ref lsb, ref msb);
                 return true;
             }
             catch (Exception ex)
             {
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                b.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
                 return false;
             }
         }

@@ -425,20 +425,20 @@ namespace H2OWin
         {
             BackgroundWorker worker = sender as BackgroundWorker;
             Form1 f = (Form1) form;
-            int sendMe;
+            int compFactor;
 
             try
             {
                 worker.ReportProgress(0, "Writing Optical Compensation Factor");
 
                 // Reads the snapshot taken on the UI thread, not the control itself.
-                sendMe = s_update.numericUpDown_advComp_CompFactor_Value;
+                compFactor = s_update.numericUpDown_advComp_CompFactor_Value;
 
                 // Only the low 16 bits of the factor are sent, split into two bytes. For example,
                 // 300 gives lsb = 300 & 0xFF = 44 and msb = 300 >> 8 = 1. The cast to byte drops
                 // any higher bits.
-                byte lsb = (byte) sendMe;
-                byte msb = (byte) (sendMe>>8);
+                byte lsb = (byte) compFactor;
+                byte msb = (byte) (compFactor>>8);
                 // Command 109 writes the two bytes. Whatever Talk writes back into lsb and msb is
                 // not used.
                 f.Talk(worker, 109, ref lsb, ref msb);

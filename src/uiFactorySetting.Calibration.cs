@@ -20,18 +20,17 @@ namespace H2OWin {
                 worker.ReportProgress(1, "");
                 worker.ReportProgress(percentProgress: 0, userState: "Reading Hot Zero Factor CH0");
                 byte channel = 0;
-                byte HextoByte = 0;
+                byte highZero = 0;
                 // Talk uses both ref arguments as in and out. channel goes in as the channel
-                // number and comes back holding the low byte of the factor. HextoByte comes back
+                // number and comes back holding the low byte of the factor. highZero comes back
                 // holding the high byte.
-                form1.Talk(worker, 0x11, ref channel, ref HextoByte);
+                form1.Talk(worker, 0x11, ref channel, ref highZero);
                 // From here on, channel no longer holds the channel number; it holds the low byte
                 // of the reply.
                 byte lowZero = channel;
-                byte UpZero = HextoByte;
                 // High byte first, each as two uppercase hex digits. For example, high 0x01 and
                 // low 0x2C give "0x012C".
-                worker.ReportProgress(percentProgress: 1, userState: "0x" + UpZero.ToString("X2") + lowZero.ToString("X2"));
+                worker.ReportProgress(percentProgress: 1, userState: "0x" + highZero.ToString("X2") + lowZero.ToString("X2"));
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 // This runs on the worker thread, so the box is not owned by the form.
@@ -119,12 +118,11 @@ namespace H2OWin {
                 worker.ReportProgress(1, "");
                 worker.ReportProgress(percentProgress: 0, userState: "Reading Hot Zero Factor CH1");
                 byte channel = 1;
-                byte HextoByte = 0;
-                // channel comes back as the low byte and HextoByte as the high byte of the factor.
-                form1.Talk(worker, 0x11, ref channel, ref HextoByte);
+                byte highZero = 0;
+                // channel comes back as the low byte and highZero as the high byte of the factor.
+                form1.Talk(worker, 0x11, ref channel, ref highZero);
                 byte lowZero = channel;
-                byte UpZero = HextoByte;
-                worker.ReportProgress(percentProgress: 1, userState: "0x" + UpZero.ToString("X2") + lowZero.ToString("X2"));
+                worker.ReportProgress(percentProgress: 1, userState: "0x" + highZero.ToString("X2") + lowZero.ToString("X2"));
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -650,13 +648,13 @@ namespace H2OWin {
             Form1 form1 = (Form1)this.form;
             try {
                 worker.ReportProgress(percentProgress: 0, userState: "Writing Span Tweak Value CH0");
-                byte inDataMsgByte2;
+                byte spanTweak;
                 byte channel = 0;    // Gas Channel 1
                 // The signed value is sent as its two's complement byte; for example, -5 is sent
                 // as 0xFB (251), and 5 is sent as 0x05.
-                inDataMsgByte2 = (Byte)Convert.ToSByte(s_update.numericUpDown_calibration_SpanTweakCH0_Value); // -128 ... -1, 0, 1 ... 127
+                spanTweak = (byte)s_update.numericUpDown_calibration_SpanTweakCH0_Value; // -128 ... -1, 0, 1 ... 127
                 // Here the second ref argument carries the value out to the instrument.
-                form1.Talk(worker, 0x67, ref channel, ref inDataMsgByte2);
+                form1.Talk(worker, 0x67, ref channel, ref spanTweak);
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -725,11 +723,11 @@ namespace H2OWin {
             Form1 form1 = (Form1)this.form;
             try {
                 worker.ReportProgress(percentProgress: 0, userState: "Writing Span Tweak Value CH1");
-                byte inDataMsgByte2;
+                byte spanTweak;
                 byte channel = 1;    // Gas Channel 2
                 // Two's complement, as for channel 0; for example, -1 is sent as 0xFF.
-                inDataMsgByte2 = (Byte)Convert.ToSByte(s_update.numericUpDown_calibration_SpanTweakCH1_Value); // -128 ... -1, 0, 1 ... 127
-                form1.Talk(worker, 0x67, ref channel, ref inDataMsgByte2);
+                spanTweak = (byte)s_update.numericUpDown_calibration_SpanTweakCH1_Value; // -128 ... -1, 0, 1 ... 127
+                form1.Talk(worker, 0x67, ref channel, ref spanTweak);
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -788,11 +786,10 @@ namespace H2OWin {
         /// control stays at 0 rather than showing the typed value.
         /// </summary>
         private void RepaintCalibrationSpanTweakValueCH0() {
-            int iDefVal = 0;
             Form1 form1 = (Form1)form;
             disableAllButtons();
             // This must be a value inside the control's Minimum and Maximum, or the setter throws.
-            numericUpDown_calibration_SpanTweakCH0.Value = (decimal)iDefVal;
+            numericUpDown_calibration_SpanTweakCH0.Value = 0;
 
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // HourGlass
@@ -805,10 +802,9 @@ namespace H2OWin {
         /// Same as the channel 0 repaint, for channel 1.
         /// </summary>
         private void RepaintCalibrationSpanTweakValueCH1() {
-            int iDefVal = 0;
             Form1 form1 = (Form1)form;
             disableAllButtons();
-            numericUpDown_calibration_SpanTweakCH1.Value = (decimal)iDefVal;
+            numericUpDown_calibration_SpanTweakCH1.Value = 0;
 
             form1.toolStripStatusMessage.Text = "";
             System.Windows.Forms.Cursor.Current = Cursors.WaitCursor; // HourGlass
@@ -826,13 +822,13 @@ namespace H2OWin {
             try {
                 worker.ReportProgress(percentProgress: 0, userState: "Reading Span Tweak Value CH0");
                 byte channel = 0; // Gas Channel 1
-                byte STweak = 0;
-                // STweak goes in as 0 and comes back holding the instrument's byte.
-                form1.Talk(worker, 0x68, ref channel, ref STweak);
+                byte spanTweak = 0;
+                // spanTweak goes in as 0 and comes back holding the instrument's byte.
+                form1.Talk(worker, 0x68, ref channel, ref spanTweak);
                 // The byte is reinterpreted as signed and boxed as sbyte; for example, 251 becomes
                 // -5. The handler for code 1 unboxes it as sbyte, so the boxed type must stay
                 // sbyte.
-                worker.ReportProgress(percentProgress: 1, userState: (sbyte)STweak);   // -128 ... -1, 0, 1 ... 127
+                worker.ReportProgress(percentProgress: 1, userState: (sbyte)spanTweak);   // -128 ... -1, 0, 1 ... 127
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -906,10 +902,10 @@ namespace H2OWin {
             try {
                 worker.ReportProgress(percentProgress: 0, userState: "Reading Span Tweak Value CH1");
                 byte channel = 1; // Gas Channel 2
-                byte STweak = 0;
-                form1.Talk(worker, 0x68, ref channel, ref STweak);
+                byte spanTweak = 0;
+                form1.Talk(worker, 0x68, ref channel, ref spanTweak);
                 // The byte is reinterpreted as signed; for example, 0x80 becomes -128.
-                worker.ReportProgress(percentProgress: 1, userState: (sbyte)STweak);   // -128 ... -1, 0, 1 ... 127
+                worker.ReportProgress(percentProgress: 1, userState: (sbyte)spanTweak);   // -128 ... -1, 0, 1 ... 127
             } catch (Exception ex) {
                 caption = "H2O Win: Error";
                 System.Windows.Forms.MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

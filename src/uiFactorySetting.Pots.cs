@@ -126,7 +126,7 @@ namespace H2OWin
         private byte MyByteParser(string s)
         {
             // Starts at 0 so that input with no digits returns 0 rather than failing.
-            byte tempByte = (byte)0;
+            byte value = 0;
             // Set on the first digit, so non-digits before the number are skipped and only
             // non-digits after it end the scan.
             bool foundnumber = false;
@@ -140,7 +140,7 @@ namespace H2OWin
                     // The value is built in int and then cast to byte, and the default unchecked
                     // context wraps the result modulo 256. For example, "300" gives 44, because
                     // 300 - 256 = 44. Every digit in the run is used, so "0012" gives 12.
-                    tempByte = (byte)(10*tempByte + s[i] - '0');
+                    value = (byte)(10*value + s[i] - '0');
                 }
             
                 // stop at the first non-0-9 char after a number was found
@@ -154,7 +154,7 @@ namespace H2OWin
             
             // Also reached when the string ends in the middle of the digit run. No exception is
             // thrown for any non-null input.
-            return tempByte;
+            return value;
         }
         
         
@@ -671,7 +671,7 @@ namespace H2OWin
         }
         
         /// <summary>
-        /// ReleaseResources runs only on an explicit dispose. It is called inside try/finally, so
+        /// DisposeComponents runs only on an explicit dispose. It is called inside try/finally, so
         /// base.Dispose(true) still runs if it throws. On the finalizer path, only
         /// base.Dispose(false) runs, because managed objects must not be touched there.
         /// </summary>
@@ -681,17 +681,17 @@ namespace H2OWin
             {
                 try
                 {
-                    this.ReleaseResources();
+                    this.DisposeComponents();
                 }
                 finally
                 {
-                    // Always reached after ReleaseResources, even when that call throws.
+                    // Always reached after DisposeComponents, even when that call throws.
                     base.Dispose(true);
                 }
             }
             else
             {
-                // On the finalizer path, ReleaseResources is skipped.
+                // On the finalizer path, DisposeComponents is skipped.
                 base.Dispose(false);
             }
         }

@@ -1009,8 +1009,7 @@ namespace H2OWin
                                 // The checksum is a plain byte sum that wraps modulo 256. For
                                 // example, entries 200 and 100 give 44.
                                 tableChecksum += value;
-                                byte test = value;
-                                worker.ReportProgress(0, "Writing Table CH0 - 0x" + (test.ToString("X2")));
+                                worker.ReportProgress(0, "Writing Table CH0 - 0x" + (value.ToString("X2")));
                                 // Talk takes its arguments by ref and may overwrite them, so
                                 // copies protect the index and the value in the checksum sum.
                                 byte counter1 = counter;
@@ -1019,13 +1018,11 @@ namespace H2OWin
                                 myForm.Talk(worker, 47, ref counter1, ref value1);
                                 counter++;
                             }
-                            byte tableChecksum1 = tableChecksum;
-                            byte tableChecksum2 = tableChecksum;
 
                             // The final checksum goes to the console in decimal and hex so it can
                             // be compared with the device's table checksum. For example, 44 is
                             // shown as "44 (d) = 0x2c (h)".
-                            worker.ReportProgress(255, "Checksum = " + (tableChecksum2).ToString() + " (d) = 0x" + (tableChecksum1).ToString("x2") + " (h)");
+                            worker.ReportProgress(255, "Checksum = " + (tableChecksum).ToString() + " (d) = 0x" + (tableChecksum).ToString("x2") + " (h)");
 
                         }
                         catch (System.FormatException formatException)
@@ -1191,8 +1188,7 @@ namespace H2OWin
                                 // nothing.
                                 value = MyByteParser(readString);
                                 tableChecksum += value;
-                                byte test = value;
-                                worker.ReportProgress(0, "Writing Table CH1 - 0x" + (test.ToString("X2")));
+                                worker.ReportProgress(0, "Writing Table CH1 - 0x" + (value.ToString("X2")));
                                 byte counter1 = counter;
                                 byte value1 = value;
 
@@ -1200,11 +1196,9 @@ namespace H2OWin
                                 myForm.Talk(worker, 60, ref counter1, ref value1);
                                 counter++;
                             }
-                            byte tableChecksum1 = tableChecksum;
-                            byte tableChecksum2 = tableChecksum;
 
                             // Reports the modulo-256 sum of all entries sent, in decimal and hex.
-                            worker.ReportProgress(255, "Checksum = " + (tableChecksum2).ToString() + " (d) = 0x" + (tableChecksum1).ToString("x2") + " (h)");
+                            worker.ReportProgress(255, "Checksum = " + (tableChecksum).ToString() + " (d) = 0x" + (tableChecksum).ToString("x2") + " (h)");
                         }
                         catch (System.FormatException formatException)
                         {

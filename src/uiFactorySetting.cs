@@ -187,14 +187,13 @@ namespace H2OWin
         /// registered with it. Calling it again after the container has been disposed has no
         /// further effect, since Container.Dispose tolerates repeat calls.
         /// </summary>
-        private void ReleaseResources()
+        private void DisposeComponents()
         {
-            System.ComponentModel.Container container = this.components;
             // The container stays null until the designer creates it, so a form whose
             // initialisation stopped early can still pass through here without a null reference.
-            if (container != null)
+            if (this.components != null)
             {
-                ((IDisposable)container).Dispose();
+                this.components.Dispose();
             }
         }
     }

@@ -56,10 +56,9 @@ namespace H2OWin
         /// </summary>
         private void DisposeComponents()
         {
-            System.ComponentModel.IContainer container = this.components;
-            if (container != null)
+            if (this.components != null)
             {
-                container.Dispose();
+                this.components.Dispose();
             }
         }
 
@@ -260,7 +259,6 @@ namespace H2OWin
             this.clearHeaterConfigurationFrame();
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             // Cursor.Current is reset to Default when the worker completes.
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Read.RunWorkerAsync();
@@ -304,13 +302,10 @@ namespace H2OWin
             this.s_update.radioButton_ClosedLoop_Checked    = this.radioButton_ClosedLoop.Checked;
             this.s_update.radioButton_ConstantPower_Checked = this.radioButton_ConstantPower.Checked;
 
-            decimal numericUpDown_ClosedLoop_Value    = this.numericUpDown_ClosedLoop.Value;
             // The cast drops any fraction. With the default of zero decimal places, the spinner
             // only holds whole numbers, so 42 stays 42.
-            s_update.numericUpDown_ClosedLoop_Value   = (int)numericUpDown_ClosedLoop_Value;
-
-            decimal numericUpDown_ConstantPower_Value = this.numericUpDown_ConstantPower.Value;
-            s_update.numericUpDown_ConstantPower_Value = (int)numericUpDown_ConstantPower_Value;
+            s_update.numericUpDown_ClosedLoop_Value   = (int)this.numericUpDown_ClosedLoop.Value;
+            s_update.numericUpDown_ConstantPower_Value = (int)this.numericUpDown_ConstantPower.Value;
 
             // Both buttons stay disabled until RunWorkerCompleted. This prevents a second
             // RunWorkerAsync while the worker is busy, which would throw
@@ -318,7 +313,6 @@ namespace H2OWin
             this.button_Update.Enabled = false;
             this.button_Close.Enabled = false;
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             this.backgroundWorker_Write.RunWorkerAsync();
         }
@@ -343,26 +337,25 @@ namespace H2OWin
             try
             {
                 // Report a field of message.
-                backgroundWorker.ReportProgress(0, (Object)"Reading Heater Configuration");
+                backgroundWorker.ReportProgress(0, "Reading Heater Configuration");
 
                 // Pass the parameters ref.
-                byte responseValue = 0;
-                byte responseLength = 0;
+                byte value = 0;
+                byte mode = 0;
 
-                // Code 59 reads the heater setting. The returned length doubles as the mode flag:
-                // 1 means closed loop with responseValue as the target temperature, 0 means
-                // constant power with responseValue as the power level. Any other length leaves
-                // the cleared frame untouched.
-                form1.Talk(backgroundWorker, 59, ref responseValue, ref responseLength);
+                // Code 59 reads the heater setting. The returned mode is 1 for closed loop with
+                // value as the target temperature, 0 for constant power with value as the power
+                // level. Any other mode leaves the cleared frame untouched.
+                form1.Talk(backgroundWorker, 59, ref value, ref mode);
 
                 // Range aware code.
-                switch (responseLength)
+                switch (mode)
                 {
                     case 1:
                         // Check the closed-loop radio before pushing its value. Its CheckedChanged
                         // handler enables the matching spinner.
                         backgroundWorker.ReportProgress(1, true);
-                        backgroundWorker.ReportProgress(2, (int)responseValue);
+                        backgroundWorker.ReportProgress(2, (int)value);
 
                         backgroundWorker.ReportProgress(3, false);
                         break;
@@ -373,7 +366,7 @@ namespace H2OWin
                         backgroundWorker.ReportProgress(1, false);
                         backgroundWorker.ReportProgress(3, true);
 
-                        backgroundWorker.ReportProgress(4, (int)responseValue);
+                        backgroundWorker.ReportProgress(4, (int)value);
                         break;
 
                 }
@@ -469,7 +462,6 @@ namespace H2OWin
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -482,32 +474,30 @@ namespace H2OWin
             Form1 form1 = (Form1)this.form;
             try
             {
-                UpdateHeaterConfiguration update_values = this.s_update;
-
-                if (update_values.radioButton_ClosedLoop_Checked)
+                if (this.s_update.radioButton_ClosedLoop_Checked)
                 {
                     // Report a field of message.
                     backgroundWorker.ReportProgress(0, "Writing Closed Loop");
 
                     // Write the bytes.
-                    byte responseValue = System.Convert.ToByte(this.s_update.numericUpDown_ClosedLoop_Value);
-                    // The length argument carries the mode on write as well, matching the read: 1
-                    // writes closed loop, 0 writes constant power, both through code 58.
-                    byte responseLength = 1;
+                    byte value = System.Convert.ToByte(this.s_update.numericUpDown_ClosedLoop_Value);
+                    // The mode is written as well, matching the read: 1 writes closed loop, 0
+                    // writes constant power, both through code 58.
+                    byte mode = 1;
 
-                    form1.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
+                    form1.Talk(backgroundWorker, 58, ref value, ref mode);
                     // End Write bytes.
                 }
-                else if (update_values.radioButton_ConstantPower_Checked)
+                else if (this.s_update.radioButton_ConstantPower_Checked)
                 {
                     // Report a field of message.
                     backgroundWorker.ReportProgress(0, "Writing Constant Power");
 
                     // Write the bytes.
-                    byte responseValue = System.Convert.ToByte(this.s_update.numericUpDown_ConstantPower_Value);
-                    byte responseLength = 0;
+                    byte value = System.Convert.ToByte(this.s_update.numericUpDown_ConstantPower_Value);
+                    byte mode = 0;
 
-                    form1.Talk(backgroundWorker, 58, ref responseValue, ref responseLength);
+                    form1.Talk(backgroundWorker, 58, ref value, ref mode);
                     // End Write bytes.
                 }
   
@@ -577,7 +567,6 @@ namespace H2OWin
             this.button_Update.Enabled = true;
             this.button_Close.Enabled = true;
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 

@@ -285,7 +285,6 @@ namespace H2OWin
             clearOpticalCompensationFrame();
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             // The read starts as soon as the dialog loads; its completion handler is what
@@ -303,7 +302,6 @@ namespace H2OWin
             button_Close.Enabled = false;
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Zero.RunWorkerAsync();
@@ -319,7 +317,6 @@ namespace H2OWin
             button_Close.Enabled = false;
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Span.RunWorkerAsync();
@@ -344,7 +341,6 @@ namespace H2OWin
             button_Close.Enabled = false;
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Write.RunWorkerAsync();
@@ -355,8 +351,8 @@ namespace H2OWin
             BackgroundWorker worker = sender as BackgroundWorker;
 
             string[] response = new string[3];
-            byte send_checksum = 0x00;
-            byte receive_checksum = 0x00;
+            byte lsb = 0x00;
+            byte msb = 0x00;
 
             Form1 form1 = (Form1)form;
             string caption;
@@ -364,13 +360,13 @@ namespace H2OWin
             try
             {
                 worker.ReportProgress(0, "Reading Optical Compensation Status");
-                send_checksum = 0x00;
-                receive_checksum = 0x00;
-                form1.Talk(worker, 0x4D, ref send_checksum, ref receive_checksum);
+                lsb = 0x00;
+                msb = 0x00;
+                form1.Talk(worker, 0x4D, ref lsb, ref msb);
                 // Only bit 0x04 of the returned status byte decides ON or OFF; every other bit is
                 // ignored. The text is taken from the combo items so it matches an entry the
                 // drop-down list can show.
-                if ((byte)(send_checksum & 0x04) != 0x00)
+                if ((byte)(lsb & 0x04) != 0x00)
                 {
                     response[0] = comboBox_OpticalCompensationOnOff.Items[1].ToString();
                 }
@@ -381,23 +377,21 @@ namespace H2OWin
                 worker.ReportProgress(1, response[0]);
 
                 worker.ReportProgress(0, "Reading Optical Compensation Factor");
-                send_checksum = 0x00;
-                receive_checksum = 0x00;
-                form1.Talk(worker, 0x53, ref send_checksum, ref receive_checksum);
-                // The factor comes back split across the two ref bytes: receive_checksum is the
-                // high byte, send_checksum the low byte. Example: receive 0x12 and send 0x34 give
+                lsb = 0x00;
+                msb = 0x00;
+                form1.Talk(worker, 0x53, ref lsb, ref msb);
+                // The factor comes back split across the two ref bytes: msb is the
+                // high byte, lsb the low byte. Example: receive 0x12 and send 0x34 give
                 // 0x1234, which fits the up-down control's 0 to 65535 range.
-                int tempFactor = ((receive_checksum << 8) | send_checksum);
-                worker.ReportProgress(2, tempFactor);
+                worker.ReportProgress(2, (msb << 8) | lsb);
 
                 worker.ReportProgress(0, "Reading Optical Compensation Pot Value");
-                send_checksum = 0x00;
-                receive_checksum = 0x00;
-                form1.Talk(worker, 0x4E, ref send_checksum, ref receive_checksum);
+                lsb = 0x00;
+                msb = 0x00;
+                form1.Talk(worker, 0x4E, ref lsb, ref msb);
                 // The pot value is built the same way as the factor, high byte from
-                // receive_checksum, and is sent to the UI as decimal text rather than hex.
-                int tempPot = Convert.ToInt16(receive_checksum) << 8;
-                worker.ReportProgress(3, Convert.ToString(Convert.ToInt16(send_checksum) | tempPot));
+                // msb, and is sent to the UI as decimal text rather than hex.
+                worker.ReportProgress(3, Convert.ToString((msb << 8) | lsb));
             }
             catch (Exception ex)
             {
@@ -492,8 +486,6 @@ namespace H2OWin
             button_Close.Enabled = true;
 
             form1.toolStripStatusMessage.Text = "";
-            // Only Cursor.Current is switched; the parent's cursor read into a local is not used.
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -505,11 +497,10 @@ namespace H2OWin
 
             try
             {
-                int tempInt = s_update.comboBox_OpticalCompensationOnOff_SelectedIndex;
                 // Index 0 sends the disable command and 1 the enable command. If nothing is
                 // selected (index -1, as after the clear on load), no on/off command is sent, but
                 // the factor is still written below.
-                switch (tempInt)
+                switch (s_update.comboBox_OpticalCompensationOnOff_SelectedIndex)
                 {
                     case 0:
                         worker.ReportProgress(0, "Disabling Optical Compensation");
@@ -528,15 +519,12 @@ namespace H2OWin
                 }
 
                 worker.ReportProgress(0, "Writing Optical Compensation Factor");
-                byte Low = 0x00;
-                byte High = 0x00;
-                tempInt = s_update.numericUpDown_CompensationFactor_Value;
                 // The factor goes out as two bytes, low then high, the reverse of how the read
-                // side assembles it. Example: 0x1234 sends Low 0x34 and High 0x12; the control's
+                // side assembles it. Example: 0x1234 sends lsb 0x34 and msb 0x12; the control's
                 // maximum of 65535 keeps the value within these two bytes.
-                Low = (byte)tempInt;
-                High = (byte)(tempInt >> 8);
-                form1.Talk(worker, 0x6D, ref Low, ref High);
+                byte lsb = (byte)s_update.numericUpDown_CompensationFactor_Value;
+                byte msb = (byte)(s_update.numericUpDown_CompensationFactor_Value >> 8);
+                form1.Talk(worker, 0x6D, ref lsb, ref msb);
             }
             catch (Exception ex)
             {
@@ -600,7 +588,6 @@ namespace H2OWin
             button_Close.Enabled = true;
             
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -689,7 +676,6 @@ namespace H2OWin
             button_Close.Enabled = true;
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -769,7 +755,6 @@ namespace H2OWin
             button_Close.Enabled = true;
 
             form1.toolStripStatusMessage.Text = "";
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.Default;
         }
     }

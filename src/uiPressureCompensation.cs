@@ -309,13 +309,10 @@ namespace H2OWin
             //
             comboBox_PressureOnOff.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             comboBox_PressureOnOff.FormattingEnabled = true;
-            {
-                var withBlock = comboBox_PressureOnOff.Items;
-                withBlock.AddRange(new object[] {
-                    "OFF",
-                    "ON"
-                });
-            }
+            comboBox_PressureOnOff.Items.AddRange(new object[] {
+                "OFF",
+                "ON"
+            });
             comboBox_PressureOnOff.Location = new System.Drawing.Point(390, 27);
             comboBox_PressureOnOff.Name = "comboBox_PressureOnOff";
             comboBox_PressureOnOff.Size = new System.Drawing.Size(62, 21);
@@ -447,7 +444,6 @@ namespace H2OWin
             // cancel the status messages
             form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             // RunWorkerAsync throws if this worker is already busy. The disabled buttons keep that
@@ -513,7 +509,6 @@ namespace H2OWin
             // cancel the status messages
             form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = form1.Cursor;
             Cursor.Current = Cursors.WaitCursor;
 
             backgroundWorker_Write.RunWorkerAsync();
@@ -842,7 +837,6 @@ namespace H2OWin
             // cancel the status messages
             form1.toolStripStatusMessage.Text = "";
 
-            Cursor cursor = form1.Cursor;
             // This puts the cursor back after the wait cursor set when the work started.
             Cursor.Current = Cursors.Default;
 
