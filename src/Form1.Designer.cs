@@ -13,7 +13,7 @@ namespace H2OWin
             this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_TxRxVisible = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItem_HideConsole = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.logFilesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.functionToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -424,7 +424,7 @@ namespace H2OWin
             this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.toolStripMenuItem_TxRxVisible,
             this.toolStripMenuItem_HideConsole,
-            this.toolStripMenuItem1,
+            this.logFilesToolStripMenuItem,
             this.toolStripSeparator1,
             this.exitToolStripMenuItem});
             this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
@@ -436,7 +436,7 @@ namespace H2OWin
             this.toolStripMenuItem_TxRxVisible.Name = "toolStripMenuItem_TxRxVisible";
             this.toolStripMenuItem_TxRxVisible.Size = new System.Drawing.Size(183, 22);
             this.toolStripMenuItem_TxRxVisible.Text = "TxRX Console Visible";
-            this.toolStripMenuItem_TxRxVisible.Click += new System.EventHandler(this.toolStripMenuItem2_Click);
+            this.toolStripMenuItem_TxRxVisible.Click += new System.EventHandler(this.toolStripMenuItem_TxRxVisible_Click);
             // 
             // toolStripMenuItem_HideConsole
             // 
@@ -445,12 +445,12 @@ namespace H2OWin
             this.toolStripMenuItem_HideConsole.Text = "Show &Console";
             this.toolStripMenuItem_HideConsole.Click += new System.EventHandler(this.toolStripMenuItem_HideConsole_Click);
             // 
-            // toolStripMenuItem1
+            // logFilesToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(183, 22);
-            this.toolStripMenuItem1.Text = "&Log...";
+            this.logFilesToolStripMenuItem.Name = "logFilesToolStripMenuItem";
+            this.logFilesToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L)));
+            this.logFilesToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.logFilesToolStripMenuItem.Text = "&Log...";
             // 
             // toolStripSeparator1
             // 

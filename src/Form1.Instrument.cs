@@ -1304,7 +1304,7 @@ namespace H2OWin
             }
         }
 
-        private void toolStripMenuItem2_Click(object sender, EventArgs e)
+        private void toolStripMenuItem_TxRxVisible_Click(object sender, EventArgs e)
         {
             toolStripMenuItem_TxRxVisible.Checked = !toolStripMenuItem_TxRxVisible.Checked;
         }
@@ -1313,43 +1313,43 @@ namespace H2OWin
 
         #region 3000, Millenium and Signature tabs
 
-        private void comboBox_ComPort3000_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_ComPort_3000_SelectedIndexChanged(object sender, EventArgs e)
         {
             toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_3000.Text;
             serialPort.PortName = comboBox_ComPort_3000.Text;
             _3000GeneralRepaint();
         }
 
-        private void comboBox_ComPortMillenium_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_ComPort_Millenium_SelectedIndexChanged(object sender, EventArgs e)
         {
             toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_Millenium.Text;
             serialPort.PortName = comboBox_ComPort_Millenium.Text;
             MilleniumGeneralRepaint();
         }
 
-        private void comboBox_ComPortSignature_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBox_ComPort_Signature_SelectedIndexChanged(object sender, EventArgs e)
         {
             toolStripStatusLabel_ActiveCOMPort.Text = comboBox_ComPort_Signature.Text;
             serialPort.PortName = comboBox_ComPort_Signature.Text;
             SignatureGeneralRepaint();
         }
 
-        private void button_RefreshGeneral3000_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
-        private void button6_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
-        private void button8_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button_RefreshGeneral_3000_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button_ComPort_3000_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
+        private void button_ErrorCode_3000_Click(object sender, EventArgs e) { _3000GeneralRepaint(); }
         private void button_RefreshSpecific_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
-        private void button28_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
-        private void button29_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
-        private void button32_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
-        private void button34_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
-        private void button35_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_RawAnalytical_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_BalancePotValue_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_SpanPotValue_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_Reference_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
+        private void button_Analytical_3000_Click(object sender, EventArgs e) { _3000RepaintSpecific(); }
         private void button_RefreshGeneral_Millenium_Click(object sender, EventArgs e) { MilleniumGeneralRepaint(); }
-        private void button14_Click(object sender, EventArgs e) { MilleniumGeneralRepaint(); }
+        private void button_UnitTemperature_Millenium_Click(object sender, EventArgs e) { MilleniumGeneralRepaint(); }
         private void button_RefreshSpecific_Millenium_Click(object sender, EventArgs e) { MilleniumRepaintSpecific(); }
         private void button_SpanPotValue_Millenium_Click(object sender, EventArgs e) { MilleniumRepaintSpecific(); }
         private void button_RefreshGeneral_Signature_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
-        private void button22_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
-        private void button24_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
+        private void button_ErrorCode_Signature_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
+        private void button_ComPort_Signature_Click(object sender, EventArgs e) { SignatureGeneralRepaint(); }
         private void button_RefreshSpecific_Signature_Click(object sender, EventArgs e) { SignatureRepaintSpecific(); }
 
         private void comboBox_3000UpdateTimeInterval_SelectedIndexChanged(object sender, EventArgs e)
@@ -1434,7 +1434,7 @@ namespace H2OWin
         private void label10_Click(object sender, EventArgs e) { }
         private void label11_Click(object sender, EventArgs e) { }
         private void label55_Click(object sender, EventArgs e) { }
-        private void maskedTextBox3_MaskInputRejected(object sender, MaskInputRejectedEventArgs e) { }
+        private void dirUserUnits_maskedTextBox_MaskInputRejected(object sender, MaskInputRejectedEventArgs e) { }
         #endregion
 
         #endregion

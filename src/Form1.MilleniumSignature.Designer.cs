@@ -69,7 +69,7 @@ namespace H2OWin
             this.button_UnitTemperature_Millenium.TabIndex = 29;
             this.button_UnitTemperature_Millenium.Text = "Unit Temperature";
             this.button_UnitTemperature_Millenium.UseVisualStyleBackColor = true;
-            this.button_UnitTemperature_Millenium.Click += new System.EventHandler(this.button14_Click);
+            this.button_UnitTemperature_Millenium.Click += new System.EventHandler(this.button_UnitTemperature_Millenium_Click);
             // 
             // button_ErrorCode_Millenium
             // 
@@ -569,7 +569,7 @@ namespace H2OWin
             this.button_ErrorCode_Signature.TabIndex = 28;
             this.button_ErrorCode_Signature.Text = "Error Code";
             this.button_ErrorCode_Signature.UseVisualStyleBackColor = true;
-            this.button_ErrorCode_Signature.Click += new System.EventHandler(this.button22_Click);
+            this.button_ErrorCode_Signature.Click += new System.EventHandler(this.button_ErrorCode_Signature_Click);
             // 
             // button_UnitStatus_Signature
             // 
@@ -588,7 +588,7 @@ namespace H2OWin
             this.button_ComPort_Signature.TabIndex = 26;
             this.button_ComPort_Signature.Text = "Com Port";
             this.button_ComPort_Signature.UseVisualStyleBackColor = true;
-            this.button_ComPort_Signature.Click += new System.EventHandler(this.button24_Click);
+            this.button_ComPort_Signature.Click += new System.EventHandler(this.button_ComPort_Signature_Click);
             // 
             // textBox_ErrorCode_Signature
             // 
@@ -1061,9 +1061,9 @@ namespace H2OWin
             this.backgroundWorker_NormGasInterval.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.backgroundWorker_General_ProgressChanged);
             this.backgroundWorker_NormGasInterval.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.backgroundWorker_NormGasInterval_RunWorkerCompleted);
             // 
-            // toolStripMenuItem1
+            // logFilesToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.logFilesToolStripMenuItem_Click);
+            this.logFilesToolStripMenuItem.Click += new System.EventHandler(this.logFilesToolStripMenuItem_Click);
             // 
             // Form1
             // 

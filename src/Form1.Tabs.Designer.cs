@@ -208,7 +208,7 @@ namespace H2OWin
             this.button_RefreshGeneral_3000.Text = "Refresh";
             this.toolTip.SetToolTip(this.button_RefreshGeneral_3000, "Refresh 3000 General Frame");
             this.button_RefreshGeneral_3000.UseVisualStyleBackColor = true;
-            this.button_RefreshGeneral_3000.Click += new System.EventHandler(this.button_RefreshGeneral3000_Click);
+            this.button_RefreshGeneral_3000.Click += new System.EventHandler(this.button_RefreshGeneral_3000_Click);
             // 
             // comboBox_ComPort_3000
             // 
@@ -220,7 +220,7 @@ namespace H2OWin
             this.comboBox_ComPort_3000.Sorted = true;
             this.comboBox_ComPort_3000.TabIndex = 14;
             this.toolTip.SetToolTip(this.comboBox_ComPort_3000, "Select a COM Port");
-            this.comboBox_ComPort_3000.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPort3000_SelectedIndexChanged);
+            this.comboBox_ComPort_3000.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPort_3000_SelectedIndexChanged);
 
             // 
             // button_RefreshGeneral_Millenium
@@ -244,7 +244,7 @@ namespace H2OWin
             this.comboBox_ComPort_Millenium.Sorted = true;
             this.comboBox_ComPort_Millenium.TabIndex = 14;
             this.toolTip.SetToolTip(this.comboBox_ComPort_Millenium, "Select a COM Port");
-            this.comboBox_ComPort_Millenium.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPortMillenium_SelectedIndexChanged);
+            this.comboBox_ComPort_Millenium.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPort_Millenium_SelectedIndexChanged);
 
             // 
             // button_RefreshGeneral_Signature
@@ -268,7 +268,7 @@ namespace H2OWin
             this.comboBox_ComPort_Signature.Sorted = true;
             this.comboBox_ComPort_Signature.TabIndex = 14;
             this.toolTip.SetToolTip(this.comboBox_ComPort_Signature, "Select a COM Port");
-            this.comboBox_ComPort_Signature.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPortSignature_SelectedIndexChanged);
+            this.comboBox_ComPort_Signature.SelectedIndexChanged += new System.EventHandler(this.comboBox_ComPort_Signature_SelectedIndexChanged);
 
             // 
             // button_RefreshSpecific_3000
@@ -438,7 +438,7 @@ namespace H2OWin
             this.dirUserUnits_maskedTextBox.TabIndex = 13;
             this.dirUserUnits_maskedTextBox.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip.SetToolTip((System.Windows.Forms.Control)dirUserUnits_maskedTextBox, "User Defined");
-            this.dirUserUnits_maskedTextBox.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.maskedTextBox3_MaskInputRejected);
+            this.dirUserUnits_maskedTextBox.MaskInputRejected += new System.Windows.Forms.MaskInputRejectedEventHandler(this.dirUserUnits_maskedTextBox_MaskInputRejected);
             //
             // 
             // dirUserNormalGas_maskedTextBox
@@ -801,7 +801,7 @@ namespace H2OWin
             this.button_ErrorCode_3000.TabIndex = 28;
             this.button_ErrorCode_3000.Text = "Error Code";
             this.button_ErrorCode_3000.UseVisualStyleBackColor = true;
-            this.button_ErrorCode_3000.Click += new System.EventHandler(this.button8_Click);
+            this.button_ErrorCode_3000.Click += new System.EventHandler(this.button_ErrorCode_3000_Click);
             // 
             // button_UnitStatus_3000
             // 
@@ -820,7 +820,7 @@ namespace H2OWin
             this.button_ComPort_3000.TabIndex = 26;
             this.button_ComPort_3000.Text = "Com Port";
             this.button_ComPort_3000.UseVisualStyleBackColor = true;
-            this.button_ComPort_3000.Click += new System.EventHandler(this.button6_Click);
+            this.button_ComPort_3000.Click += new System.EventHandler(this.button_ComPort_3000_Click);
             // 
             // textBox_ErrorCode_3000
             // 
@@ -902,7 +902,7 @@ namespace H2OWin
             this.button_Analytical_3000.TabIndex = 27;
             this.button_Analytical_3000.Text = "Analytical";
             this.button_Analytical_3000.UseVisualStyleBackColor = true;
-            this.button_Analytical_3000.Click += new System.EventHandler(this.button35_Click);
+            this.button_Analytical_3000.Click += new System.EventHandler(this.button_Analytical_3000_Click);
             // 
             // button_Reference_3000
             // 
@@ -912,7 +912,7 @@ namespace H2OWin
             this.button_Reference_3000.TabIndex = 26;
             this.button_Reference_3000.Text = "Reference";
             this.button_Reference_3000.UseVisualStyleBackColor = true;
-            this.button_Reference_3000.Click += new System.EventHandler(this.button34_Click);
+            this.button_Reference_3000.Click += new System.EventHandler(this.button_Reference_3000_Click);
             // 
             // button_SpanPotValue_3000
             // 
@@ -922,7 +922,7 @@ namespace H2OWin
             this.button_SpanPotValue_3000.TabIndex = 24;
             this.button_SpanPotValue_3000.Text = "Span Pot Value";
             this.button_SpanPotValue_3000.UseVisualStyleBackColor = true;
-            this.button_SpanPotValue_3000.Click += new System.EventHandler(this.button32_Click);
+            this.button_SpanPotValue_3000.Click += new System.EventHandler(this.button_SpanPotValue_3000_Click);
             // 
             // button_BalancePotValue_3000
             // 
@@ -932,7 +932,7 @@ namespace H2OWin
             this.button_BalancePotValue_3000.TabIndex = 21;
             this.button_BalancePotValue_3000.Text = "Balance Pot Value";
             this.button_BalancePotValue_3000.UseVisualStyleBackColor = true;
-            this.button_BalancePotValue_3000.Click += new System.EventHandler(this.button29_Click);
+            this.button_BalancePotValue_3000.Click += new System.EventHandler(this.button_BalancePotValue_3000_Click);
             // 
             // button_RawAnalytical_3000
             // 
@@ -942,7 +942,7 @@ namespace H2OWin
             this.button_RawAnalytical_3000.TabIndex = 20;
             this.button_RawAnalytical_3000.Text = "Raw Analytical";
             this.button_RawAnalytical_3000.UseVisualStyleBackColor = true;
-            this.button_RawAnalytical_3000.Click += new System.EventHandler(this.button28_Click);
+            this.button_RawAnalytical_3000.Click += new System.EventHandler(this.button_RawAnalytical_3000_Click);
             // 
             // textBox_Analytical_3000
             // 

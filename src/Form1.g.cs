@@ -113,7 +113,7 @@ namespace H2OWin {
         
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem_HideConsole;
         
-        private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem logFilesToolStripMenuItem;
         
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
         

@@ -92,7 +92,7 @@ namespace H2OWin
 			this.TxRxgroupBox1.Size = new System.Drawing.Size(312, 561);
 			this.TxRxgroupBox1.TabIndex = 1;
 			this.TxRxgroupBox1.TabStop = false;
-			this.TxRxgroupBox1.Enter += new System.EventHandler(this.groupBox1_Enter);
+			this.TxRxgroupBox1.Enter += new System.EventHandler(this.TxRxgroupBox1_Enter);
 			// 
 			// clearTxRxConsole_button1
 			// 
@@ -148,7 +148,7 @@ namespace H2OWin
 		}
 		#endregion
 
-		private void groupBox1_Enter(object sender, System.EventArgs e)
+		private void TxRxgroupBox1_Enter(object sender, System.EventArgs e)
 		{
 		
 		}

@@ -42,7 +42,7 @@ namespace H2OWin
 
     public class UpdatePressureCompensation
     {
-        public int comboxBox_PressureOnOff_SelectedIndex;
+        public int comboBox_PressureOnOff_SelectedIndex;
         public string pressure_Zero;
         public int pressure_Zero_length;
         public string pressure_FullScale;

@@ -489,7 +489,7 @@ namespace H2OWin
 
             // The text boxes and list are copied here on the UI thread because the write worker
             // runs on another thread and reads only this copy.
-            s_update.comboxBox_PressureOnOff_SelectedIndex = comboBox_PressureOnOff.SelectedIndex;
+            s_update.comboBox_PressureOnOff_SelectedIndex = comboBox_PressureOnOff.SelectedIndex;
             // A length of 0 tells the write worker to skip that value. Leaving a box empty leaves
             // the device value unchanged.
             s_update.pressure_Zero_length = textBox_PressureZero.Text.Length;
@@ -860,7 +860,7 @@ namespace H2OWin
 
                 // Index -1, with nothing selected, matches neither case, so no on/off command is
                 // sent and only the zero and full-scale values are written.
-                switch (s_update.comboxBox_PressureOnOff_SelectedIndex)
+                switch (s_update.comboBox_PressureOnOff_SelectedIndex)
                 {
                     case 0x00:
                         {

@@ -175,9 +175,9 @@ namespace H2OWin.Tests
             string added = File.ReadAllText(logFile).Substring((int)before);
             Assert.That(added, Does.Contain("TX:  0xAA  0x0E  0x00  0x00  0xB8"));
             Assert.That(added, Does.Contain("RX:        0x0E  0x00  0x01  0x0F"));
-            Assert.That(Driver.Field<ToolStripMenuItem>(form, "toolStripMenuItem1").ShortcutKeys, Is.EqualTo(Keys.Control | Keys.L));
+            Assert.That(Driver.Field<ToolStripMenuItem>(form, "logFilesToolStripMenuItem").ShortcutKeys, Is.EqualTo(Keys.Control | Keys.L));
             // No program here opens a .log file, so the handler's error message is what shows.
-            Assert.That(Driver.WithMessageBox(() => Driver.Field<ToolStripMenuItem>(form, "toolStripMenuItem1").PerformClick()),
+            Assert.That(Driver.WithMessageBox(() => Driver.Field<ToolStripMenuItem>(form, "logFilesToolStripMenuItem").PerformClick()),
                         Is.EqualTo("Log File Open Error"));
         }
 
