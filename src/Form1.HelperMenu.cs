@@ -121,7 +121,7 @@ namespace H2OWin
                 calibrationDialog.Focus();
             } 
 
-            calibrationDialog.ShowDialog((IWin32Window)this);
+            calibrationDialog.ShowDialog(this);
         }
 
         private void factorySettingsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -135,7 +135,7 @@ namespace H2OWin
                 factorySettingDialog.Focus();
             } 
 
-            factorySettingDialog.ShowDialog((IWin32Window)this);
+            factorySettingDialog.ShowDialog(this);
         }
 
         private void heaterConfigurationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -150,7 +150,7 @@ namespace H2OWin
                 heaterConfigurationDialog.Focus();
             }
 
-            heaterConfigurationDialog.ShowDialog((IWin32Window)this);
+            heaterConfigurationDialog.ShowDialog(this);
         }
 
         private void opticalCompensationToolStripMenuItem_Click(object sender, EventArgs e)
@@ -163,7 +163,7 @@ namespace H2OWin
             {
                 opticalCompensationDialog.Focus();
             } 
-            opticalCompensationDialog.ShowDialog((IWin32Window)this);
+            opticalCompensationDialog.ShowDialog(this);
         }
 
         /// <summary>
@@ -180,7 +180,7 @@ namespace H2OWin
             {
                 pressureCompensationDialog.Focus();
             }
-            pressureCompensationDialog.ShowDialog((IWin32Window)this);
+            pressureCompensationDialog.ShowDialog(this);
         }
 
 

@@ -298,7 +298,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_General.RunWorkerAsync();
@@ -316,7 +315,6 @@ namespace H2OWin
            clearTextBoxes_3000SpecificFrame();
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_General_3000.RunWorkerAsync();
@@ -330,7 +328,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_General_Millenium.RunWorkerAsync();
@@ -344,7 +341,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_General_Signature.RunWorkerAsync();
@@ -365,7 +361,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_EtO.RunWorkerAsync();
@@ -385,7 +380,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_H2O.RunWorkerAsync();
@@ -403,7 +397,6 @@ namespace H2OWin
 
             toolStripStatusMessage.Text = "";
 
-            System.Windows.Forms.Cursor Cursor_previous = this.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             backgroundWorker_Specific_3000.RunWorkerAsync();
@@ -419,7 +412,6 @@ namespace H2OWin
 
             toolStripStatusMessage.Text = "";
 
-            System.Windows.Forms.Cursor Cursor_previous = this.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             backgroundWorker_Specific_Millenium.RunWorkerAsync();
@@ -435,7 +427,6 @@ namespace H2OWin
 
             toolStripStatusMessage.Text = "";
 
-            System.Windows.Forms.Cursor Cursor_previous = this.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             backgroundWorker_Specific_Signature.RunWorkerAsync();
@@ -454,7 +445,7 @@ namespace H2OWin
         //--- launch information console ---
         private void aboutH2OWinToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            aboutDialog.ShowDialog((IWin32Window)this);
+            aboutDialog.ShowDialog(this);
         }
 
 
@@ -465,7 +456,7 @@ namespace H2OWin
         private void pressureCompensationToolStripMenuItem1_Click(object sender, EventArgs e)
         {
            activeChannel = 0;               
-           pressureCompensationDialog.ShowDialog((IWin32Window)this);          
+           pressureCompensationDialog.ShowDialog(this);          
         }
 
 
@@ -473,14 +464,14 @@ namespace H2OWin
         private void calibrationToolStripMenuItem2_Click(object sender, EventArgs e)
         {
            activeChannel = 0;
-           calibrationDialog.ShowDialog((IWin32Window)this);              
+           calibrationDialog.ShowDialog(this);              
         }
  
 
         private void pressureCompensationToolStripMenuItem2_Click(object sender, EventArgs e)
         {
            activeChannel = 1;            
-           pressureCompensationDialog.ShowDialog((IWin32Window)this);
+           pressureCompensationDialog.ShowDialog(this);
         }
 
 
@@ -488,7 +479,7 @@ namespace H2OWin
         private void calibrationToolStripMenuItem3_Click(object sender, EventArgs e)
         {
            activeChannel = 1;
-           calibrationDialog.ShowDialog((IWin32Window)this);      
+           calibrationDialog.ShowDialog(this);      
         }
 
         /// <summary>
@@ -521,7 +512,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
            backgroundWorker_General.RunWorkerAsync();
@@ -917,9 +907,7 @@ namespace H2OWin
             try
              {
                  
-                 PROGRESS_STATUS iter = (PROGRESS_STATUS)e.ProgressPercentage;
-
-                 switch (iter)
+                 switch ((PROGRESS_STATUS)e.ProgressPercentage)
                  {
                      case PROGRESS_STATUS.PROGRESS_PERCENTAGE:
                         {
@@ -1004,8 +992,8 @@ namespace H2OWin
 
              catch (Exception ex)
              {
-                 string errorMessage = "H2O Win: Error";
-                 MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                 string caption = "H2O Win: Error";
+                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
              }
         }
 
@@ -1031,7 +1019,6 @@ namespace H2OWin
 
            toolStripStatusMessage.Text                           = "";
 
-           System.Windows.Forms.Cursor Cursor_previous  = this.Cursor;
            // Cursor.Current is set back to the default here. This undoes the wait cursor set
            // before RunWorkerAsync.
            System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -1047,11 +1034,11 @@ namespace H2OWin
         {
             BackgroundWorker worker = sender as BackgroundWorker;
             byte channel = (e.Argument is byte) ? (byte)e.Argument : (byte)0;
-            string EtO = (channel == 0) ? "EtO" : "H2O";
+            string gas = (channel == 0) ? "EtO" : "H2O";
 
             try
             {
-                worker.ReportProgress(0, "Reading " + EtO + " Raw Reference/Analytical");
+                worker.ReportProgress(0, "Reading " + gas + " Raw Reference/Analytical");
                 byte[] lsb_msb = new byte[2] { channel, 0 };
 
                 // This command's two reply bytes are two separate one-byte values, shown as raw
@@ -1061,7 +1048,7 @@ namespace H2OWin
                 worker.ReportProgress(1, "0x" + lsb_msb[0].ToString("X2"));
                 worker.ReportProgress(2, "0x" + lsb_msb[1].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " Balance Pot Value");
+                worker.ReportProgress(0, "Reading " + gas + " Balance Pot Value");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 14, ref lsb_msb[0], ref lsb_msb[1]);
@@ -1070,35 +1057,35 @@ namespace H2OWin
                 // 0x1234.
                 worker.ReportProgress(3, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " Hot Zero Factor");
+                worker.ReportProgress(0, "Reading " + gas + " Hot Zero Factor");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 17, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(4, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " Cool Zero Factor");
+                worker.ReportProgress(0, "Reading " + gas + " Cool Zero Factor");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 50, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(5, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " Span Pot Value");
+                worker.ReportProgress(0, "Reading " + gas + " Span Pot Value");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 16, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(6, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " AGC Pot Value");
+                worker.ReportProgress(0, "Reading " + gas + " AGC Pot Value");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 Talk(worker, 15, ref lsb_msb[0], ref lsb_msb[1]);
 
                 worker.ReportProgress(7, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-                worker.ReportProgress(0, "Reading " + EtO + " Reference/Analytical");
+                worker.ReportProgress(0, "Reading " + gas + " Reference/Analytical");
                 lsb_msb[0] = channel;
                 lsb_msb[1] = 0;
                 // Like command 45, this reply holds two one-byte values, shown separately as
@@ -1110,10 +1097,10 @@ namespace H2OWin
             }
             catch (Exception ex)
             {
-                string errorMessage = "H2O Win: Error";
+                string caption = "H2O Win: Error";
                 // This runs on the worker thread. The message box opens there, and the log line is
                 // reported only after it is dismissed.
-                MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Code 255 sends the trace to the console log. Since it has no "TX" or "RX", the
                 // log handler does not print it.
                 worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
@@ -1132,33 +1119,33 @@ namespace H2OWin
             BackgroundWorker worker = sender as BackgroundWorker;
             byte[] lsb_msb = new byte[2];
 
-            worker.ReportProgress(0, "Reading Unit Status");
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_STATUS_MESSAGE, "Reading Unit Status");
             Talk(worker, 112, ref lsb_msb[0], ref lsb_msb[1]);
-            worker.ReportProgress(1, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_UNIT_STATUS_TEXT, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-            worker.ReportProgress(0, "Reading Error Code");
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_STATUS_MESSAGE, "Reading Error Code");
             lsb_msb[0] = 0;
             lsb_msb[1] = 0;
             Talk(worker, 113, ref lsb_msb[0], ref lsb_msb[1]);
-            worker.ReportProgress(2, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_ERROR_CODE_TEXTBOX, "0x" + lsb_msb[1].ToString("X2") + lsb_msb[0].ToString("X2"));
 
-            worker.ReportProgress(0, "Reading Unit Temperature");
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_STATUS_MESSAGE, "Reading Unit Temperature");
             lsb_msb[0] = 0;
             lsb_msb[1] = 0;
             Talk(worker, 114, ref lsb_msb[0], ref lsb_msb[1]);
-            worker.ReportProgress(3, SEC_float_to_IEEE_float((short)((lsb_msb[1] << 8) | lsb_msb[0])).ToString());
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_UNIT_TEMPERATURE_TEXTBOX, SEC_float_to_IEEE_float((short)((lsb_msb[1] << 8) | lsb_msb[0])).ToString());
 
-            worker.ReportProgress(0, "Reading Firmware Version");
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_STATUS_MESSAGE, "Reading Firmware Version");
             lsb_msb[0] = 0;
             lsb_msb[1] = 0;
             Talk(worker, 115, ref lsb_msb[0], ref lsb_msb[1]);
-            worker.ReportProgress(4, lsb_msb[1].ToString() + "." + lsb_msb[0].ToString());
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_FIRMWARE_VERSION_TEXTBOX, lsb_msb[1].ToString() + "." + lsb_msb[0].ToString());
 
-            worker.ReportProgress(0, "Reading Serial Number");
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_STATUS_MESSAGE, "Reading Serial Number");
             lsb_msb[0] = 0;
             lsb_msb[1] = 0;
             Talk(worker, 116, ref lsb_msb[0], ref lsb_msb[1]);
-            worker.ReportProgress(5, ((lsb_msb[1] << 8) | lsb_msb[0]).ToString());
+            worker.ReportProgress((int)PROGRESS_STATUS.PROGRESS_SERIAL_NUMBER_TEXTBOX, ((lsb_msb[1] << 8) | lsb_msb[0]).ToString());
         }
 
         /// <summary>

@@ -675,8 +675,8 @@ namespace H2OWin
             }
             catch (Exception ex)
             {
-                string errorMessage = "H2O Win: Error";
-                MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 // Code 255 sends the stack trace to the TX/RX console handler.
                 worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
@@ -808,8 +808,8 @@ namespace H2OWin
             }
             catch (Exception ex)
             {
-                string errorMessage = "H2O Win: Error";
-                MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -957,8 +957,8 @@ namespace H2OWin
             }
             catch (Exception ex)
             {
-                string errorMessage = "H2O Win: Error";
-                MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
@@ -1010,8 +1010,8 @@ namespace H2OWin
             }
             catch (Exception ex)
             {
-                string errorMessage = "H2O Win: Error";
-                MessageBox.Show(ex.Message, errorMessage, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                string caption = "H2O Win: Error";
+                MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
