@@ -238,11 +238,8 @@ namespace H2OWin
         }
         private void clearCalibrationFrame()
         {
-            int zero = 0;
-            decimal value = (decimal)zero;
-            this.numericUpDown_4mAZeroValue.Value = value;
-            value = (decimal)zero;
-            this.numericUpDown_4mASpanValue.Value = value;
+            this.numericUpDown_4mAZeroValue.Value = 0;
+            this.numericUpDown_4mASpanValue.Value = 0;
         }
         private void Repaint()
         {

@@ -119,9 +119,7 @@ namespace H2OWin
         private void clearAdvancedCompensationFrame()
         {
             // Setting 0 throws if 0 is below the control's Minimum.
-            int oldValue = 0;
-            decimal newValue = (decimal)oldValue;
-            this.numericUpDown_advComp_CompFactor.Value = newValue;
+            this.numericUpDown_advComp_CompFactor.Value = 0;
         }
 
 
@@ -141,7 +139,6 @@ namespace H2OWin
             this.clearAdvancedCompensationFrame();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advComp_Read.RunWorkerAsync();
@@ -171,7 +168,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advComp_Zero.RunWorkerAsync();
@@ -188,7 +184,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advComp_Span.RunWorkerAsync();
@@ -211,7 +206,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advComp_Update.RunWorkerAsync();
@@ -324,7 +318,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             // Cursor.Current reverts on the next message loop pass anyway. This restores the arrow
             // straight away.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
@@ -413,7 +406,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -600,7 +592,6 @@ namespace H2OWin
             // Clears the status text set on progress code 0, so no stale message remains once the
             // command is over.
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -615,7 +606,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // The CH0 and CH1 workers are separate components, yet all of them are locked
@@ -630,7 +620,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_HotZeroCH1.RunWorkerAsync();
@@ -643,7 +632,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_CoolZeroCH0.RunWorkerAsync();
@@ -656,7 +644,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_CoolZeroCH1.RunWorkerAsync();
@@ -669,7 +656,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // The worker for this button is started here, but its handlers are not in this file.
@@ -683,7 +669,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_UpdateHotZeroCH1.RunWorkerAsync();
@@ -696,7 +681,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_UpdateCoolZeroCH0.RunWorkerAsync();
@@ -709,7 +693,6 @@ namespace H2OWin
             this.disableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             this.backgroundWorker_advCalibration_UpdateCoolZeroCH1.RunWorkerAsync();
@@ -795,7 +778,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -878,7 +860,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -962,7 +943,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 
@@ -1046,7 +1026,6 @@ namespace H2OWin
             this.enableAllButtons();
 
             f.toolStripStatusMessage.Text = "";
-            System.Windows.Forms.Cursor oldCursor = f.Cursor;
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
 

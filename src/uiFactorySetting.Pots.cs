@@ -112,7 +112,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor; 
             // Setting Cursor.Current undoes the wait cursor set when the job started.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;                
         }
@@ -172,7 +171,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             // Cursor.Current changes the cursor only until the next message-loop update. The
             // matching RunWorkerCompleted handler sets it back to Default.
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -193,7 +191,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -212,7 +209,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing 
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -231,7 +227,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to an hourglass during processing                 
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
 
             // Start the asynchronous BackgroundWorker operation.
@@ -338,7 +333,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -437,7 +431,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -539,7 +532,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         
@@ -638,7 +630,6 @@ namespace H2OWin
             form1.toolStripStatusMessage.Text = "";
             
             // set the cursor to normal when done
-            System.Windows.Forms.Cursor savedcursor = form1.Cursor;                
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.Default;
         }
         

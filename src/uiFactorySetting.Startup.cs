@@ -89,7 +89,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
         #endregion Read Table Span Tweak CH1
@@ -102,15 +101,14 @@ namespace H2OWin
         /// </summary>
         private void ReadOnFrameLoad()
         {
-            int initial_Zero = 0;
             Form1 myForm = (Form1)form;
             disableAllButtons();
 
             // A zero must lie inside each control's Minimum..Maximum range, or the assignment
             // throws.
-            numericUpDown_calibration_SpanTweakCH0.Value = (decimal)initial_Zero;
-            numericUpDown_calibration_SpanTweakCH1.Value = (decimal)initial_Zero;
-            numericUpDown_advComp_CompFactor.Value = (decimal)initial_Zero;
+            numericUpDown_calibration_SpanTweakCH0.Value = 0;
+            numericUpDown_calibration_SpanTweakCH1.Value = 0;
+            numericUpDown_advComp_CompFactor.Value = 0;
 
 
             textBox_calibration_ZeroCH0.Text = "";
@@ -132,19 +130,15 @@ namespace H2OWin
 
             // The calibration date starts at the current local time until the device reports
             // otherwise.
-            System.DateTime dt_Now = System.DateTime.Now;
-            dateTimePicker_calibrationDate.Value = dt_Now;
+            dateTimePicker_calibrationDate.Value = System.DateTime.Now;
 
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             // The wait cursor is set before the worker starts. The completion handler restores the
             // default cursor.
             Cursor.Current = Cursors.WaitCursor;
             // RunWorkerAsync throws InvalidOperationException if this worker is already busy. The
             // buttons are disabled first to stop a second start.
             backgroundWorker_ReadOnFrameLoad.RunWorkerAsync();
-
-            myForm.getActiveTabIndex();
         }
 
         /// <summary>
@@ -161,10 +155,10 @@ namespace H2OWin
             try
             {
                 worker.ReportProgress(0, "Reading Factory Settings");
-                Byte temp1 = 0;
-                Byte temp2 = 0;
-                myForm.Talk(worker, 83, ref temp1, ref temp2);
-                worker.ReportProgress(1, (temp2 << 8) | temp1);
+                Byte lsb = 0;
+                Byte msb = 0;
+                myForm.Talk(worker, 83, ref lsb, ref msb);
+                worker.ReportProgress(1, (msb << 8) | lsb);
 
                 // Hot zero factor (17), cool zero factor (50), zero pot (14), span pot (16) and
                 // normal gas (118), CH0 then CH1 of each: codes 10 to 19.
@@ -176,28 +170,28 @@ namespace H2OWin
 
                 for (byte channel = 0; channel < 2; channel++)
                 {
-                    temp1 = channel;
-                    temp2 = 0;
-                    myForm.Talk(worker, 104, ref temp1, ref temp2);
-                    worker.ReportProgress(3 + channel, (sbyte)temp2);
+                    lsb = channel;
+                    msb = 0;
+                    myForm.Talk(worker, 104, ref lsb, ref msb);
+                    worker.ReportProgress(3 + channel, (sbyte)msb);
                     PollChecksum(worker, channel, 20 + channel);
                 }
 
-                temp1 = 0;
-                temp2 = 0;
-                myForm.Talk(worker, 116, ref temp1, ref temp2);
-                worker.ReportProgress(22, ((temp2 << 8) | temp1).ToString());
-                temp1 = 0;
-                temp2 = 0;
-                myForm.Talk(worker, 21, ref temp1, ref temp2);
-                worker.ReportProgress(23, Convert.ToString((temp2 << 8) | temp1, 2));
+                lsb = 0;
+                msb = 0;
+                myForm.Talk(worker, 116, ref lsb, ref msb);
+                worker.ReportProgress(22, ((msb << 8) | lsb).ToString());
+                lsb = 0;
+                msb = 0;
+                myForm.Talk(worker, 21, ref lsb, ref msb);
+                worker.ReportProgress(23, Convert.ToString((msb << 8) | lsb, 2));
 
                 Byte day = 0;
                 Byte month = 0;
                 myForm.Talk(worker, 123, ref day, ref month);
                 Byte year = 0;
-                temp2 = 0;
-                myForm.Talk(worker, 124, ref year, ref temp2);
+                msb = 0;
+                myForm.Talk(worker, 124, ref year, ref msb);
                 worker.ReportProgress(2, new DateTime(year + 1990, month, day));
             }
             catch (Exception exc)
@@ -302,7 +296,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
 
         }
@@ -320,7 +313,6 @@ namespace H2OWin
             Form1 myForm = (Form1)form;
             disableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_AbortPowerUpFault.RunWorkerAsync();
         }
@@ -333,7 +325,6 @@ namespace H2OWin
             Form1 myForm = (Form1)form;
             disableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_ClearConfigByte.RunWorkerAsync();
         }
@@ -351,13 +342,13 @@ namespace H2OWin
             try
             {
                 worker.ReportProgress(0, "Aborting Power Up Fault");
-                Byte temp1 = 0;
-                Byte temp2 = 0;
-                temp2 = 0;
+                Byte lsb = 0;
+                Byte msb = 0;
+                msb = 0;
 
                 // Talk receives the worker so it can post TX/RX traffic to the console through
                 // progress code 255.
-                myForm.Talk(worker, 34, ref temp1, ref temp2);
+                myForm.Talk(worker, 34, ref lsb, ref msb);
             }
             catch (Exception exc)
             {
@@ -425,7 +416,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -445,9 +435,9 @@ namespace H2OWin
             try
             {
                 worker.ReportProgress(0, "Clearing Configuration Byte");
-                Byte temp1 = 0;
-                Byte temp2 = 0;
-                myForm.Talk(worker, 35, ref temp1, ref temp2);
+                Byte lsb = 0;
+                Byte msb = 0;
+                myForm.Talk(worker, 35, ref lsb, ref msb);
 
                 worker.ReportProgress(0, "Reading Configuration Byte");
                 // Empties the configuration box first, so a failed read-back does not leave an old
@@ -455,13 +445,13 @@ namespace H2OWin
                 worker.ReportProgress(1, "");
                 // The bytes are zeroed again because the first Talk may have written into them
                 // through the refs.
-                temp1 = 0;
-                temp2 = 0;
-                myForm.Talk(worker, 21, ref temp1, ref temp2);
-                // temp2 is the high byte and temp1 the low byte, shown in binary with no leading
-                // zeros. For example, temp2=1 and temp1=5 give 261, shown as "100000101", and
+                lsb = 0;
+                msb = 0;
+                myForm.Talk(worker, 21, ref lsb, ref msb);
+                // msb is the high byte and lsb the low byte, shown in binary with no leading
+                // zeros. For example, msb=1 and lsb=5 give 261, shown as "100000101", and
                 // all-zero bytes show "0".
-                worker.ReportProgress(1, Convert.ToString((((temp2 << 8) | temp1)), 2));
+                worker.ReportProgress(1, Convert.ToString((((msb << 8) | lsb)), 2));
 
             }
             catch (Exception exc)
@@ -537,7 +527,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
         #endregion Clear Configuration Byte
@@ -553,7 +542,6 @@ namespace H2OWin
             s_update.textBox_startup_SerialNumber_Text = textBox_startup_SerialNumber.Text;
             disableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_UpdateSerialNumber.RunWorkerAsync();
         }
@@ -572,15 +560,15 @@ namespace H2OWin
             {
                 worker.ReportProgress(0, "Writing Serial Number");
                 UInt16 serialNumber = Convert.ToUInt16(s_update.textBox_startup_SerialNumber_Text);
-                Byte temp1 = (Byte)serialNumber;
-                Byte temp2 = (Byte)(serialNumber >> 8);
-                myForm.Talk(worker, 117, ref temp1, ref temp2);
+                Byte lsb = (Byte)serialNumber;
+                Byte msb = (Byte)(serialNumber >> 8);
+                myForm.Talk(worker, 117, ref lsb, ref msb);
 
                 worker.ReportProgress(0, "Reading Serial Number");
-                temp1 = 0;
-                temp2 = 0;
-                myForm.Talk(worker, 116, ref temp1, ref temp2);
-                worker.ReportProgress(1, ((temp2 << 8) | temp1).ToString());
+                lsb = 0;
+                msb = 0;
+                myForm.Talk(worker, 116, ref lsb, ref msb);
+                worker.ReportProgress(1, ((msb << 8) | lsb).ToString());
             }
             catch (Exception exc)
             {
@@ -653,7 +641,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
         #endregion Update Serial Number
@@ -664,7 +651,6 @@ namespace H2OWin
             Form1 myForm = (Form1)Owner;
             disableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_ReadCRC0.RunWorkerAsync();
         }
@@ -674,7 +660,6 @@ namespace H2OWin
             Form1 myForm = (Form1)Owner;
             disableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.WaitCursor;
             backgroundWorker_startup_ReadCRC1.RunWorkerAsync();
         }
@@ -806,7 +791,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
 
@@ -928,7 +912,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
         #endregion Read CH0 Checksum
@@ -968,7 +951,6 @@ namespace H2OWin
                 s_update.comboBox_startup_CH0LinearTable_Text = comboBox_startup_CH0LinearTable.Text;
                 disableAllButtons();
                 myForm.toolStripStatusMessage.Text = "";
-                Cursor currentCursor = myForm.Cursor;
                 Cursor.Current = Cursors.WaitCursor;
                 backgroundWorker_startup_LoadTableCH0.RunWorkerAsync();
             }
@@ -1113,7 +1095,6 @@ namespace H2OWin
 
             enableAllButtons();
             myForm.toolStripStatusMessage.Text = "";
-            Cursor currentCursor = myForm.Cursor;
             Cursor.Current = Cursors.Default;
         }
         #endregion Upload Table CH0
@@ -1151,7 +1132,6 @@ namespace H2OWin
                 s_update.comboBox_startup_CH1LinearTable_Text = comboBox_startup_CH1LinearTable.Text;
                 disableAllButtons();
                 myForm.toolStripStatusMessage.Text = "";
-                Cursor currentCursor = myForm.Cursor;
                 Cursor.Current = Cursors.WaitCursor;
                 backgroundWorker_startup_LoadTableCH1.RunWorkerAsync();
             }

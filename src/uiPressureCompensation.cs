@@ -453,11 +453,10 @@ namespace H2OWin
 
         void uiPressureCompensation_Load(object sender, System.EventArgs e)
         {
-            Form owner = Owner;
             // Every other handler reads the main form through this field. Load must run before
             // Repaint or either worker uses it.
-            form = owner;
-            var form1 = (Form1)owner;
+            form = Owner;
+            var form1 = (Form1)form;
             // Only channels 0 and 1 get a title. Any other value leaves the title as it was.
             switch (form1.GetActiveChannel())
             {
@@ -642,13 +641,13 @@ namespace H2OWin
                 // data1 is the high byte and data0 the low byte. For example, data1 0x12 and data0
                 // 0x34 give 0x1234. A set top bit in data1 makes the short negative.
                 short s = (short)((data1 << 8) | data0);
-                float b_PressureReading;
+                float pressure;
                 // The device sends its values as a 16-bit code, which is converted to a float
                 // before display.
-                b_PressureReading = Form1.SEC_float_to_IEEE_float(s);
+                pressure = Form1.SEC_float_to_IEEE_float(s);
                 // Shown with three decimals. The write path parses this same text back if the user
                 // leaves it unchanged.
-                worker.ReportProgress(8, (b_PressureReading.ToString("F3")));
+                worker.ReportProgress(8, (pressure.ToString("F3")));
 
 
                 worker.ReportProgress(0, ("Reading Pressure Zero"));
@@ -657,9 +656,9 @@ namespace H2OWin
 
                 form1.Talk(worker, 101, ref data0, ref data1);
                 s = (short)((data1 << 8) | data0);
-                float b_PressureZeroReading;
-                b_PressureZeroReading = Form1.SEC_float_to_IEEE_float(s);
-                worker.ReportProgress(9, (b_PressureZeroReading.ToString("F3")));
+                float pressureZero;
+                pressureZero = Form1.SEC_float_to_IEEE_float(s);
+                worker.ReportProgress(9, (pressureZero.ToString("F3")));
 
 
                 worker.ReportProgress(0, ("Reading Pressure Full Scale"));
@@ -668,9 +667,9 @@ namespace H2OWin
 
                 form1.Talk(worker, 102, ref data0, ref data1);
                 s = (short)((data1 << 8) | data0);
-                float b_PressureFSReading;
-                b_PressureFSReading = Form1.SEC_float_to_IEEE_float(s);
-                worker.ReportProgress(10, (b_PressureFSReading.ToString("F3")));
+                float pressureFullScale;
+                pressureFullScale = Form1.SEC_float_to_IEEE_float(s);
+                worker.ReportProgress(10, (pressureFullScale.ToString("F3")));
 
             }
             catch (Exception ex)
@@ -874,8 +873,8 @@ namespace H2OWin
                                         // For command 97, data0 chooses the channel (0 for EtO, 1
                                         // for H2O) and data1 carries the state (0 for off, 1 for
                                         // on).
-                                        byte data0 = (byte)((int)0x00);     // [7:0]
-                                        byte data1 = (byte)((int)0x00);     // [15:8]
+                                        byte data0 = 0x00;     // [7:0]
+                                        byte data1 = 0x00;     // [15:8]
                                         form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
@@ -884,8 +883,8 @@ namespace H2OWin
                                     {
 
                                         worker.ReportProgress(0, ("Disabling H2O Pressure"));
-                                        byte data0 = (byte)((int)0x01);     // [7:0]
-                                        byte data1 = (byte)((int)0x00);     // [15:8]
+                                        byte data0 = 0x01;     // [7:0]
+                                        byte data1 = 0x00;     // [15:8]
                                         form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
@@ -903,10 +902,10 @@ namespace H2OWin
                                 case 0:
                                     {
                                         worker.ReportProgress(0, ("Enabling EtO Pressure"));
-                                        byte data0 = (byte)((int)0x00);     // [7:0]
+                                        byte data0 = 0x00;     // [7:0]
                                         // Same channel byte as the disable case, with data1 set to
                                         // 1 to switch on.
-                                        byte data1 = (byte)((int)0x01);     // [15:8]
+                                        byte data1 = 0x01;     // [15:8]
                                         form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
@@ -914,8 +913,8 @@ namespace H2OWin
                                 case 1:
                                     {
                                         worker.ReportProgress(0, ("Enabling H2O Pressure"));
-                                        byte data0 = (byte)((int)0x01);     // [7:0]
-                                        byte data1 = (byte)((int)0x01);     // [15:8]
+                                        byte data0 = 0x01;     // [7:0]
+                                        byte data1 = 0x01;     // [15:8]
                                         form1.Talk(worker, 97, ref data0, ref data1);
                                         break;
                                     }
