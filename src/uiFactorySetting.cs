@@ -1,6 +1,5 @@
 namespace H2OWin
 {
-    using System;
     using System.Windows.Forms;
 
     public partial class uiFactorySetting : Form

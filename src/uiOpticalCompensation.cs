@@ -259,15 +259,11 @@ namespace H2OWin
 
         private void clearOpticalCompensationFrame()
         {
-            int comp_factor;
-
             // SelectedIndex -1 leaves the on/off box blank until the read fills it, so an Update
             // pressed before a successful read sends no on/off command.
             comboBox_OpticalCompensationOnOff.SelectedIndex = -1;
 
-            comp_factor = 0;
-            decimal tempDecimal = (decimal) comp_factor;
-            numericUpDown_CompensationFactor.Value = tempDecimal;
+            numericUpDown_CompensationFactor.Value = 0;
 
             //clear read-only opticalCompensation fields
             textBox_CompensationPotValue.Text = "";
@@ -330,8 +326,7 @@ namespace H2OWin
             // the write worker runs off the UI thread and reads these copies instead of the
             // controls.
             s_update.comboBox_OpticalCompensationOnOff_SelectedIndex = comboBox_OpticalCompensationOnOff.SelectedIndex;
-            decimal tempDecimal = numericUpDown_CompensationFactor.Value;
-            s_update.numericUpDown_CompensationFactor_Value = (int) tempDecimal;
+            s_update.numericUpDown_CompensationFactor_Value = (int)numericUpDown_CompensationFactor.Value;
 
             // Every button is disabled while a worker runs, so a second RunWorkerAsync on a busy
             // worker cannot be started and Close cannot dismiss the dialog mid-exchange.
@@ -400,26 +395,24 @@ namespace H2OWin
                 // Exceptions are caught inside DoWork, so RunWorkerCompleted sees no Error for
                 // them, only Cancelled; the message box is raised from the worker thread and the
                 // stack trace goes to the console through code 255.
-                worker.ReportProgress(byte.MaxValue, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
                 e.Cancel = true;
             }
         }
 
         private void backgroundWorker_Read_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            int code;
             Form1 form1 = (Form1)form;
             TxRxConsole console;
             string caption;
 
             try
             {
-                code = e.ProgressPercentage;
                 // Progress codes shared by all four workers: 0 is status text, 254 is a
                 // progress-bar value, 255 is console traffic or an exception trace, and 1 to 3
                 // carry the read results. UserState must be the type each case casts to, or the
                 // cast throws and the catch below shows it.
-                switch (code)
+                switch (e.ProgressPercentage)
                 {
                     case 254:
                         form1.toolStripProgressBar.Value = (int)e.UserState;
@@ -440,7 +433,7 @@ namespace H2OWin
                     case 3:
                         textBox_CompensationPotValue.Text = (string)e.UserState;
                         break;
-                    case byte.MaxValue:
+                    case 255:
                         if (form1.GetTxRxConsoleStatus() != null)
                         {
                             console = form1.GetPointerToTxRxConsole();
@@ -530,7 +523,7 @@ namespace H2OWin
             {
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                worker.ReportProgress(byte.MaxValue, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
 
@@ -540,8 +533,7 @@ namespace H2OWin
 
             try
             {
-                int code = e.ProgressPercentage;
-                switch (code)
+                switch (e.ProgressPercentage)
                 {
                     case 0:
                         form1.toolStripStatusMessage.Text = (string)e.UserState;
@@ -618,7 +610,7 @@ namespace H2OWin
             {
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                worker.ReportProgress(byte.MaxValue, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
 
@@ -628,8 +620,7 @@ namespace H2OWin
 
             try
             {
-                int code = e.ProgressPercentage;
-                switch (code)
+                switch (e.ProgressPercentage)
                 {
                     case 0:
                         form1.toolStripStatusMessage.Text = (string)e.UserState;
@@ -697,7 +688,7 @@ namespace H2OWin
             {
                 string caption = "H2O Win: Error";
                 MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                worker.ReportProgress(byte.MaxValue, "Exception caught:" + Environment.NewLine + ex.StackTrace);
+                worker.ReportProgress(255, "Exception caught:" + Environment.NewLine + ex.StackTrace);
             }
         }
 
@@ -707,8 +698,7 @@ namespace H2OWin
 
             try
             {
-                int code = e.ProgressPercentage;
-                switch (code)
+                switch (e.ProgressPercentage)
                 {
                     case 0:
                         form1.toolStripStatusMessage.Text = (string)e.UserState;
